@@ -1,0 +1,7 @@
+using FanucFocasComponent.Device;
+using Garvavia.CNCService.Plugins;
+using Garvavia.CNCService.Plugins.Standard_GUI;
+
+namespace FanucFocasComponent
+{
+}
