@@ -121,9 +121,8 @@ namespace Garvavia.Configuration
         private bool ParseScript(string contents)
         {
             // Seperate the entire file into lines:
-            string[] stringSeparators = new string[] { "\r\n" };
-            // Only "\r\n" splits lines, so a file with bare "\n" endings reads as one long line
-            // and usually fails to parse; blank lines are dropped here.
+            string[] stringSeparators = new string[] { "\r\n", "\n" };
+            // "\r\n" and bare "\n" (a save under Mono) both split lines; blank lines are dropped here.
             var lines = new List<string>(contents.Split(stringSeparators, StringSplitOptions.RemoveEmptyEntries));
             // At first, the section is the default section
             // Add the default section to the dictionary:

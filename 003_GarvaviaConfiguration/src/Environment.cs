@@ -9,7 +9,7 @@ namespace Garvavia.Configuration
         public static List<string> GetPathEntries()
         {
             // Retrieve all PATH variable entries
-            string getCurrentPath = System.Environment.GetEnvironmentVariable("Path");
+            string getCurrentPath = System.Environment.GetEnvironmentVariable("Path") ?? string.Empty;
             string[] seperators = new string[] { ";" };
             
             // Empty segments from ";;" or a trailing ';' are removed.
