@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Garvavia.CNCService.Plugins.Standard_Configurations;
 using System.Diagnostics.Contracts;
-using Garvavia.Strings.GUI;
 using Garvavia.Strings;
 
 

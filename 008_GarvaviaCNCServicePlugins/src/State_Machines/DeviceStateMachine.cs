@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Garvavia.CNCService.Plugins.Policies.Program_Policies;
 using Garvavia.CNCService.Plugins.Standard_Configurations;
 namespace Garvavia.CNCService.Plugins.State_Machines
 {
@@ -283,7 +282,7 @@ namespace Garvavia.CNCService.Plugins.State_Machines
 
         public void InitializePartCount(ref CountersConfig config)
         {
-            PartCountState = new ProgramPartLineStyleStateMachine(config.PartCount);
+            PartCountState = new ProgramPartLineStyleStateMachine(config.PartCount, string.Empty);
             PartCountState.Enabled &= config.EnablePartCount;
         }
 

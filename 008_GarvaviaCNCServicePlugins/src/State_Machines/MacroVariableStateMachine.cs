@@ -68,7 +68,7 @@ namespace Garvavia.CNCService.Plugins.State_Machines
             if (this.m_VariableState[variableIndex] != variableValue && variableValue != "NaN")
             {
                 this.m_VariableState[variableIndex] = variableValue;
-                return Garvavia.Strings.StringHandling.Value(this.StartTemplate[variableIndex], variableValue);
+                return StringHandling.Value(this.StartTemplate[variableIndex], variableValue);
             }
 
             if (variableValue == "NaN" && this.m_VariableState[variableIndex] != string.Empty)
@@ -101,8 +101,8 @@ namespace Garvavia.CNCService.Plugins.State_Machines
                 return this.EndTemplate[variableIndex];
             }
 
-            string currentMessage = Garvavia.Strings.StringHandling.Value(this.StartTemplate[variableIndex], variableValue);
-            string deltaMessage = Garvavia.Strings.StringHandling.Delta(currentMessage, this.m_VariableState[variableIndex], variableValue, false);
+            string currentMessage = StringHandling.Value(this.StartTemplate[variableIndex], variableValue);
+            string deltaMessage = StringHandling.Delta(currentMessage, this.m_VariableState[variableIndex], variableValue, false);
             this.m_VariableState[variableIndex] = variableValue;
             return deltaMessage;
         }
