@@ -1,0 +1,138 @@
+using System.Linq;
+using System.Windows.Forms;
+using Garvavia.CNCService.Plugins;
+using Garvavia.CNCService.Plugins.Standard_Configurations;
+using Garvavia.CNCService.Plugins.Standard_Configurations.Templates;
+using Garvavia.CNCService.Plugins.Standard_GUI;
+using Garvavia.CNCService.Plugins.State_Machines;
+using Xunit;
+
+namespace Garvavia.Tests
+{
+    public class PluginContractTests
+    {
+        /// <summary>A device section as config.ini holds it: machine status, counters and two tags.</summary>
+        private static DeviceConfig MillSection()
+        {
+            var config = new DeviceConfig { DeviceName = "Mill" };
+            config["InitialToIdleStart"] = "READY";
+            config["IdleEnable"] = "True";
+            config["StartIdle"] = "IDLE";
+            config["CycleEnable"] = "True";
+            config["StartCycle"] = "CS";
+            config["EndCycle"] = "CE";
+            config["PartCountEnable"] = "True";
+            config["PartCount"] = @"GP \Delta";
+            config["Enabled0"] = "True";
+            config["Tag0"] = "door";
+            config["Value0"] = "open";
+            config["Start0"] = "DOOR OPEN";
+            config["End0"] = "DOOR SHUT";
+            config["ThresholdTagEnable1"] = "True";
+            config["ThresholdTag1"] = "load";
+            config["ThresholdOutput1"] = @"LOAD \Value";
+            config["ThresholdDeltaPercent1"] = "10";
+            return config;
+        }
+
+        [Fact]
+        public void StateMachinesFromADeviceSectionEmitTheConfiguredMessages()
+        {
+            DeviceConfig config = MillSection();
+            var status = new MachineStatusConfig(ref config);
+            var connection = new ConnectionStatusConfig(ref config);
+            var counters = new CountersConfig(ref config);
+            var machine = new DeviceStateMachine();
+            machine.InitializeStateMachine(ref status, ref connection);
+            machine.InitializePartCount(ref counters);
+
+            Assert.Equal("READY\r\n", machine.StatusState.ChangeStateTo(MachineState.Idle));
+            Assert.Equal("CS\r\n", machine.StatusState.ChangeStateTo(MachineState.Cycle));
+            // An unconfigured state counts as Idle: the cycle ends and Idle starts.
+            Assert.Equal("CE\r\nIDLE\r\n", machine.StatusState.ChangeStateTo(MachineState.Jog));
+            Assert.Equal("MSNR\r\n", machine.StatusState.ChangeStateTo(MachineState.NoResponse));
+
+            // \Delta: the first count is the baseline, later ones report the difference.
+            Assert.Equal(string.Empty, machine.PartCountState.ChangeStateTo("10"));
+            Assert.Equal("GP 3\r\n", machine.PartCountState.ChangeStateTo("13"));
+            Assert.Equal(string.Empty, machine.PartCountState.ChangeStateTo("13"));
+        }
+
+        [Fact]
+        public void TagAndThresholdMachinesFollowTheirSections()
+        {
+            DeviceConfig config = MillSection();
+            var connection = new ConnectionStatusConfig(ref config);
+            var tags = new TagConfig(ref config, new TagTemplate());
+            var thresholds = new ThresholdTagConfig(ref config, new ThresholdTagTemplate());
+            var machine = new TagDeviceStateMachine();
+            machine.InitializeDeviceStateMachine(ref connection, ref tags, ref thresholds);
+
+            // Match mode: only changes into and out of "open" speak.
+            Assert.Equal(string.Empty, machine.ChangeTagStateTo(0, "closed"));
+            Assert.Equal("DOOR OPEN\r\n", machine.ChangeTagStateTo(0, "open"));
+            Assert.Equal("DOOR SHUT\r\n", machine.ChangeTagStateTo(0, "ajar"));
+            Assert.Equal(string.Empty, machine.ChangeTagStateTo(0, "closed"));
+
+            // Threshold: reported first, then only past the 10 % change.
+            Assert.Equal("LOAD 50\r\n", machine.ChangeThresholdStateTo(0, 50));
+            Assert.Equal(string.Empty, machine.ChangeThresholdStateTo(0, 53));
+            Assert.Equal("LOAD 60\r\n", machine.ChangeThresholdStateTo(0, 60));
+
+            // Losing the connection resets the tags, so the next reading is reported again.
+            machine.ChangeStateTo(MachineState.NoResponse);
+            Assert.Equal("DOOR OPEN\r\n", machine.ChangeTagStateTo(0, "open"));
+        }
+
+        [Fact]
+        public void MachineStateTextRoundTrips()
+        {
+            foreach (MachineState state in System.Enum.GetValues(typeof(MachineState)).Cast<MachineState>()
+                         .Where(s => s != MachineState.HandBroken && s != MachineState.FenceBroken))
+                Assert.Equal(state, MachineStateConversion.ToMachineState(MachineStateConversion.ToString(state)));
+            Assert.Equal(MachineState.EmergencyStop, MachineStateConversion.ToMachineState("STOP"));
+            Assert.Equal(MachineState.Idle, MachineStateConversion.ToMachineState("no such state", MachineState.Idle));
+        }
+
+        [Fact]
+        public void NotesAndPasswordsSurviveTheirEncodings()
+        {
+            var config = new DeviceConfig();
+            config.Notes = "line [1]\r\nkey=\"value\"";
+            Assert.DoesNotContain("\n", config["Notes"]);
+            Assert.DoesNotContain("=", config["Notes"]);
+            Assert.Equal("line [1]\r\nkey=\"value\"", config.Notes);
+
+            config.SetEncodedString("Password", "key", "secret");
+            Assert.NotEqual("secret", config["Password"]);
+            Assert.Equal("secret", config.GetEncodedString("Password", "key", string.Empty));
+        }
+
+        [Fact]
+        public void SettingsControlsWriteEditsBackIntoTheConfig()
+        {
+            DeviceConfig config = MillSection();
+            var tags = new TagConfig(ref config, new TagTemplate());
+            var overrides = new VariableOverrideConfig(ref config);
+            overrides[0].Enabled = true;
+            using (var form = new Form())
+            {
+                var tagControl = new TagControl();
+                var overrideControl = new VariableOverrideControl();
+                overrideControl.StatusItems.Add("Variable Override");
+                overrideControl.StatusItems.Add("Feed Hold");
+                form.Controls.Add(tagControl);
+                form.Controls.Add(overrideControl);
+                form.Show();
+                tagControl.Bind(ref tags, 0);
+                overrideControl.Bind(ref overrides);
+
+                ((TextBoxBase)tagControl.Controls.Find("TagTextBox1", true).Single()).Text = "spindle";
+                ((ComboBox)overrideControl.Controls.Find("VariableOverrideStatusComboBox1", true).Single()).SelectedItem = "Feed Hold";
+                Application.DoEvents();
+            }
+            Assert.Equal("spindle", config["Tag0"]);
+            Assert.Equal(MachineState.FeedHold, overrides[0].Status);
+        }
+    }
+}
