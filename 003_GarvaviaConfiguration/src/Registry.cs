@@ -17,6 +17,12 @@ namespace Garvavia.Configuration
                 Microsoft.Win32.Registry.LocalMachine.GetAccessControl();
 
             }
+            catch (PlatformNotSupportedException)
+            {
+                // Mono's file-based registry has no access control to read: reading both roots is the probe there.
+                try { Microsoft.Win32.Registry.CurrentUser.GetSubKeyNames(); Microsoft.Win32.Registry.LocalMachine.GetSubKeyNames(); }
+                catch (Exception) { return false; }
+            }
             catch (Exception)
             {
                 return false;

@@ -156,6 +156,8 @@ namespace Garvavia.CNCService.Framework
                 {
                     FileLog fileLog = new FileLog(m_Config.CNCServiceLogPath);
                     mainTextLog.Logs.Add(fileLog);
+                    // Service-level entries from the file logger are looked up by this path.
+                    m_Logging[m_Config.CNCServiceLogPath] = fileLog;
 
                     // Writability is checked now, but failures are only reported after the
                     // machines load, so per-machine log failures are gathered into the same list.
@@ -991,9 +993,9 @@ namespace Garvavia.CNCService.Framework
                 }
                 else if (e.LogSeverity == "Trace")
                 {
-                    // The trace file name is derived the same way as in LoadTerminalFromConfig;
-                    // the two must stay matched.
-                    filePath = m_Config[e.MachineID].LogPath.Replace(".log", " - Trace.log");
+                    // The file logger adds the "Trace - " prefix under which LoadTerminalFromConfig
+                    // registered the trace log.
+                    filePath = m_Config[e.MachineID].LogPath;
                 }
                 else
                 {

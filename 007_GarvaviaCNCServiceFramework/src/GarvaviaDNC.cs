@@ -26,21 +26,15 @@ namespace Garvavia.CNCService.Framework
         }
 
         /// <summary>
-        /// Handlers are copied onto the queue threads here, so handlers added after Start are never
-        /// raised.
+        /// The queue threads' events are raised again through this object's own, so handlers added
+        /// after Start are raised too.
         /// </summary>
         public void Start()
         {
             foreach (var queueThread in m_QueueThreads)
             {
-                if (LogFailureSent != null)
-                {
-                    queueThread.LogFailureSent += LogFailureSent;
-                }
-                if (MessageSent != null)
-                {
-                    queueThread.MessageSent += MessageSent;
-                }
+                queueThread.LogFailureSent += (sender, e) => OnLogFailureSent(e);
+                queueThread.MessageSent += (sender, e) => OnMessageSent(e);
 
                 queueThread.Start();
             }

@@ -29,7 +29,7 @@ namespace XMLComponent
             // this protocol as one the service polls.
             var info = new Garvavia.CNCService.Plugins.PluginInformation(ComponentResources.ProtocolName,
                                                                          ComponentResources.ProtocolDetails,
-                ComponentResources.XML_64x64_and_32x32, ProtocolStyle.PollDriven);
+                ComponentResources.XML_64x64_and_32x32, ProtocolStyle.RemoteOrLocal);
 			return info;
         }
 

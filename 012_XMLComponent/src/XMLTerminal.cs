@@ -114,6 +114,7 @@ namespace XMLComponent
 
             PollTimeoutInMilliSeconds = m_Configuration.PollTimers.GetPollPreferenceInMilliseconds();
 
+            m_Protocol.SetParentTerminal(this);
             return m_Protocol.SetConfiguration(machineConfig, isEnterprise());
         }
 

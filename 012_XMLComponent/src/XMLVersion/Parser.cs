@@ -78,6 +78,10 @@ namespace XMLComponent.XMLVersion
             if (result != null && resultIterator != null && resultIterator.Count > 0)
                 return result.ToString();
 
+            // a single atomic value (string, number, boolean) is returned as its text
+            if (result is IConvertible)
+                return Convert.ToString(result, System.Globalization.CultureInfo.InvariantCulture);
+
             // try to evaluate as XPath2 query returns single string
             IEnumerable<string> stringIterator = Navigator.XPath2Evaluate(xpath, NameManager) as IEnumerable<string>;
             // An empty string sequence returns empty at once and skips the later attempts.

@@ -67,7 +67,7 @@ namespace XMLComponent.XMLVersion
                 EndKeyTemplate = "End{0}"
             };
 
-            TagConfiguration = new TagConfig(ref config, tagTemplate);
+            TagConfiguration = new TagConfig(ref config, tagTemplate, 50);
 
             ThresholdTagTemplate thresholdTagTemplate = new ThresholdTagTemplate()
             {
@@ -77,7 +77,7 @@ namespace XMLComponent.XMLVersion
                 ThresholdDeltaPercentKeyTemplate = "ThresholdDeltaPercent{0}"
             };
 
-            ThresholdTagConfiguration = new ThresholdTagConfig(ref config, thresholdTagTemplate);
+            ThresholdTagConfiguration = new ThresholdTagConfig(ref config, thresholdTagTemplate, 50);
         }
     }
 }

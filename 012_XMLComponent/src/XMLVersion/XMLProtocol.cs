@@ -32,7 +32,7 @@ namespace XMLComponent.XMLVersion
 
         bool IProtocolVersion.isResponding()
         {
-            if (m_TagDeviceMachine.StatusState.CurrentState == MachineState.NO_CONNECTION) return false;
+            if (m_TagDeviceMachine.StatusState.CurrentState == MachineState.NoResponse) return false;
 
             return true;
         }
@@ -72,19 +72,19 @@ namespace XMLComponent.XMLVersion
             {
                 // An empty or failed fetch counts as no connection, whatever state the retries
                 // already reported.
-                m_ParentTerminal.OnMessageReceived(m_TagDeviceMachine.ChangeStateTo(MachineState.NO_CONNECTION));
+                m_ParentTerminal.OnMessageReceived(m_TagDeviceMachine.ChangeStateTo(MachineState.NoResponse));
                 return string.Empty;
             }
 
             if (!LoadXML(webContent))
             {
-                m_ParentTerminal.OnMessageReceived(m_TagDeviceMachine.ChangeStateTo(MachineState.XML_LOAD_ERROR));
+                m_ParentTerminal.OnMessageReceived(m_TagDeviceMachine.ChangeStateTo(MachineState.ErrorResponse));
                 return string.Empty;
             }
 
             // Connection state is reported before the tag states so the host sees a working link
             // first.
-            m_ParentTerminal.OnMessageReceived(m_TagDeviceMachine.ChangeStateTo(MachineState.NORMAL_OPERATION));
+            m_ParentTerminal.OnMessageReceived(m_TagDeviceMachine.ChangeStateTo(MachineState.Response));
 
             HandleResponseState();
 
@@ -230,11 +230,11 @@ namespace XMLComponent.XMLVersion
             // XML_LOAD_ERROR.
             if (numFailures > 0)
             {
-                m_ParentTerminal.OnMessageReceived(m_TagDeviceMachine.ChangeStateTo(MachineState.XML_LOAD_ERROR));
+                m_ParentTerminal.OnMessageReceived(m_TagDeviceMachine.ChangeStateTo(MachineState.ErrorResponse));
             }
             else
             {
-                m_ParentTerminal.OnMessageReceived(m_TagDeviceMachine.ChangeStateTo(MachineState.NO_CONNECTION));
+                m_ParentTerminal.OnMessageReceived(m_TagDeviceMachine.ChangeStateTo(MachineState.NoResponse));
             }
 
             return string.Empty;

@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Garvavia.CNCService.Framework;
+using Garvavia.CNCService.Plugins;
+using Garvavia.CNCService.Plugins.Standard_GUI;
+using Xunit;
+
+namespace Garvavia.Tests
+{
+    public class XmlPluginTests
+    {
+        /// <summary>Loads the XML plug-in the way the service does, from the built plugin folder.</summary>
+        private static IPluginFactory LoadPlugin()
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(folder, "CNCService.sln")))
+                folder = Path.GetDirectoryName(folder.TrimEnd(Path.DirectorySeparatorChar));
+            IPluginFactory factory = PluginSystem.DynamicallyLoadPlugin(Path.Combine(folder, "out", "plugin", "XML", "XMLComponent.dll"));
+            Assert.NotNull(factory);
+            return factory;
+        }
+
+        /// <summary>A machine reading a local file: an XPath 2 item and a plain path in the default namespace.</summary>
+        private static DeviceConfig Machine(string address)
+        {
+            var config = new DeviceConfig { DeviceName = "XML Mill" };
+            config["Address"] = address;
+            config["ItemEnable0"] = "True";
+            config["XPath0"] = "upper-case(/ns1:machine/ns1:part)";
+            config["Start0"] = @"PART \Value";
+            config["ItemEnable1"] = "True";
+            config["XPath1"] = "/ns1:machine/ns1:mode";
+            config["Start1"] = @"MODE \Value";
+            // Tag 12 is an enterprise item: a two-machine install only logs that it will not run.
+            config["ItemEnable11"] = "True";
+            config["XPath11"] = "/ns1:machine/ns1:load";
+            config["EnableErrorResponse"] = "True";
+            config["StartErrorResponse"] = "XMLERR";
+            return config;
+        }
+
+        /// <summary>Connects a terminal and gathers its messages until all the expected texts have come.</summary>
+        private static string Poll(DeviceConfig config, params string[] expected)
+        {
+            ITerminal terminal = LoadPlugin().GetTerminal();
+            var messages = new ConcurrentQueue<string>();
+            terminal.MessageReceived += (sender, e) => messages.Enqueue(e.Message);
+            Assert.True(terminal.LoadSettings(config, false, 1));
+            Assert.True(terminal.Connect());
+            DateTime deadline = DateTime.Now.AddSeconds(20);
+            while (DateTime.Now < deadline && !expected.All(string.Concat(messages).Contains))
+                Thread.Sleep(50);
+            terminal.Disconnect();
+            terminal.JoinWait();
+            return string.Concat(messages);
+        }
+
+        [Fact]
+        public void PolledFileReportsBothXPathValues()
+        {
+            Assert.Equal("XML", LoadPlugin().GetProtocolInformation().Name);
+            string path = Path.Combine(TestFolders.New(), "status.xml");
+            File.WriteAllText(path, "<machine xmlns=\"urn:garvavia:test\"><part>bracket</part><mode>AUTO</mode></machine>");
+
+            string received = Poll(Machine(path), "PART BRACKET", "MODE AUTO");
+
+            Assert.Contains("PART BRACKET\r\n", received);
+            Assert.Contains("MODE AUTO\r\n", received);
+            Assert.DoesNotContain("XMLERR", received);
+        }
+
+        [Fact]
+        public void MissingFileGivesTheLoadErrorState()
+        {
+            string received = Poll(Machine(Path.Combine(TestFolders.New(), "missing.xml")), "XMLERR");
+
+            Assert.Contains("XMLERR\r\n", received);
+            Assert.DoesNotContain("PART", received);
+        }
+
+        [Fact]
+        public void ConfigControlLoadsTheConfiguration()
+        {
+            DeviceConfig config = Machine("/tmp/status.xml");
+            var control = (IConfigControl)LoadPlugin().GetConfigControl();
+            using (var form = new Form())
+            {
+                form.Controls.Add((Control)control);
+                form.Show();
+                Assert.True(control.LoadConfiguration(config, true));
+                Application.DoEvents();
+                var xpath = ((Control)control).Controls.Find("TagTextBox1", true).First();
+                Assert.Equal("upper-case(/ns1:machine/ns1:part)", xpath.Text);
+            }
+        }
+    }
+}
