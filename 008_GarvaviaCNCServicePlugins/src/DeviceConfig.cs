@@ -201,7 +201,7 @@ namespace Garvavia.CNCService.Plugins
 
                 string serviceDataPath = Garvavia.Configuration.Registry.GarvaviaDataPath();
                 string defaultPath = Path.Combine(serviceDataPath, @"CNC Service\Logs\", this.DeviceName + DeviceConfig.GarvaviaStandardLogExtension);
-                return this.GetString("LogPath", defaultPath);
+                return defaultPath;
             }
 
             set

@@ -1,16 +1,22 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Net;
+using System.Net.NetworkInformation;
+using System.Threading.Tasks;
 
 namespace Garvavia.GUI
 {
     /// <summary>
-    /// An address box: when the user has finished typing (the box loses focus) DoneTyping may
-    /// rewrite the text, and the address is checked; one that cannot be right is shown in red.
-    /// File paths are checked only with DoFileSystem, http addresses only with DoHttp.
+    /// An address box that checks the address once the user has finished typing (the box loses
+    /// focus): DoneTyping turns the text into the address to check, which is pinged, or with
+    /// DoFileSystem looked up as a file path, or with DoHttp requested as an http address. The
+    /// text turns red while the address does not answer.
     /// </summary>
     public class PingAddressBox : HighlightTextBox
     {
+        private const int TimeoutMs = 2000;
+
         public delegate string DoneTypingEventHandler(object sender, string preProcessedText);
 
         public event DoneTypingEventHandler DoneTyping;
@@ -22,18 +28,34 @@ namespace Garvavia.GUI
         protected override void OnLeave(EventArgs e)
         {
             base.OnLeave(e);
-            if (DoneTyping != null)
-                Text = DoneTyping(this, Text);
-            ForeColor = IsPlausibleAddress(Text.Trim()) ? SystemColors.WindowText : Color.Red;
+            string address = (DoneTyping != null ? DoneTyping(this, Text) : Text).Trim();
+            Task.Run(() => Answers(address)).ContinueWith(t =>
+            {
+                if (IsHandleCreated)
+                    BeginInvoke((Action)(() => ForeColor = t.Result ? SystemColors.WindowText : Color.Red));
+            });
         }
 
-        private bool IsPlausibleAddress(string address)
+        private bool Answers(string address)
         {
-            if (address.StartsWith("http://", StringComparison.OrdinalIgnoreCase) || address.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
-                return !DoHttp || Uri.IsWellFormedUriString(address, UriKind.Absolute);
-            if (Path.IsPathRooted(address))
-                return !DoFileSystem || File.Exists(address) || Directory.Exists(address);
-            return Uri.CheckHostName(address) != UriHostNameType.Unknown;
+            try
+            {
+                if (DoHttp && address.StartsWith("http", StringComparison.OrdinalIgnoreCase))
+                {
+                    var request = WebRequest.Create(address);
+                    request.Method = "HEAD";
+                    request.Timeout = TimeoutMs;
+                    using (request.GetResponse()) return true;
+                }
+                if (DoFileSystem && Path.IsPathRooted(address))
+                    return File.Exists(address) || Directory.Exists(address);
+                using (var ping = new Ping())
+                    return ping.Send(address, TimeoutMs).Status == IPStatus.Success;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
         }
     }
 }
