@@ -57,7 +57,7 @@ namespace FanucFocasComponent
         /// </summary>
         protected override bool isProtocolResponding()
         {
-            if (m_StateMachine.StatusState.CurrentState == MachineState.zNoResponse)
+            if (m_StateMachine.StatusState.CurrentState == MachineState.NoResponse)
                 return false;
             else
                 return true;
@@ -502,7 +502,7 @@ namespace FanucFocasComponent
             //EMERGENCY STOP
             if (pollResult.emergency != 0)
             {
-                return MachineState.EMERGENCY;
+                return MachineState.EmergencyStop;
             }
             
             //ALARM
@@ -524,11 +524,11 @@ namespace FanucFocasComponent
                     switch (pollResult.aut)
                     {
                         case 0:
-                            return MachineState.Mdi;
+                            return MachineState.MDI;
                         case 1:
-                            return MachineState.Stop;
+                            return MachineState.Idle;
                         case 2:
-                            return MachineState.Cycling;
+                            return MachineState.Cycle;
                         case 3:
                             return MachineState.Edit;
                         case 4:
@@ -538,38 +538,38 @@ namespace FanucFocasComponent
                         case 9:
                             return MachineState.Manual;
                         case 10:
-                            return MachineState.Stop;
+                            return MachineState.Idle;
                     }
                     break;
                 case 1:
-                    return MachineState.Stop;
+                    return MachineState.Idle;
                 case 2:
                     if (!m_Configuration.EDMEnabled)
-                        return MachineState.FEEDHOLD;
+                        return MachineState.FeedHold;
                     else
-                        return MachineState.Cycling;
+                        return MachineState.Cycle;
                 case 3:
                     if (!m_Configuration.EDMEnabled)
-                        return MachineState.Cycling;
+                        return MachineState.Cycle;
                     else
-                        return MachineState.FEEDHOLD;
+                        return MachineState.FeedHold;
                 case 4:
                     switch (pollResult.aut)
                     {
                         case 2:
                             return MachineState.Manual;
                         default:
-                            return MachineState.Mdi;
+                            return MachineState.MDI;
                     }
                 case 6:
                     return MachineState.Edit;
                 case 7:
-                    return MachineState.Mdi;
+                    return MachineState.MDI;
                 case 13:
                     if (!m_Configuration.EDMEnabled)
-                        return MachineState.Cycling;
+                        return MachineState.Cycle;
                     else
-                        return MachineState.FEEDHOLD;
+                        return MachineState.FeedHold;
             }
             //	if we've made it this far, we've fallen through, and need to record an unknown machine state
             this.OnLogTrace("Fell through into 'unknown machine state' from 15 style request, run: {0}, aut: {1}", pollResult.run, pollResult.aut);
@@ -586,7 +586,7 @@ namespace FanucFocasComponent
             //EMERGENCY STOP
             if (pollResult.emergency != 0)
             {
-                return MachineState.EMERGENCY;
+                return MachineState.EmergencyStop;
             }
             //ALARM
             if ((pollResult.alarm != 0)
@@ -610,9 +610,9 @@ namespace FanucFocasComponent
                     switch (pollResult.aut)
                     {
                         case 0:
-                            return MachineState.Mdi;
+                            return MachineState.MDI;
                         case 1:
-                            return MachineState.Stop;
+                            return MachineState.Idle;
                         case 3:
                             return MachineState.Edit;
                         case 4:
@@ -622,28 +622,28 @@ namespace FanucFocasComponent
                         case 9:
                             return MachineState.Manual;
                         case 10:
-                            return MachineState.Stop;
+                            return MachineState.Idle;
                     }
                     break;
                 case 1:
-                    return MachineState.Stop;
+                    return MachineState.Idle;
                 case 2:
                     if (!m_Configuration.EDMEnabled)
-                        return MachineState.FEEDHOLD;
+                        return MachineState.FeedHold;
                     else
-                        return MachineState.Cycling;
+                        return MachineState.Cycle;
                 case 3:
                     if (!m_Configuration.EDMEnabled)
-                        return MachineState.Cycling;
+                        return MachineState.Cycle;
                     else
-                        return MachineState.FEEDHOLD;
+                        return MachineState.FeedHold;
                 case 4:
                     switch (pollResult.aut)
                     {
                         case 2:
                             return MachineState.Manual;
                         default:
-                            return MachineState.Mdi;
+                            return MachineState.MDI;
                     }
             }
             //	if we've made it this far, we've fallen through, and need to record an unknown machine state
@@ -661,7 +661,7 @@ namespace FanucFocasComponent
             // EMERGENCY STOP
             if (pollResult.emergency != 0)
             {
-                return MachineState.EMERGENCY;
+                return MachineState.EmergencyStop;
             }
             // ALARM
             if ((pollResult.alarm != 0) &&
@@ -695,11 +695,11 @@ namespace FanucFocasComponent
                         }
                         case 0:
                         {
-                            return MachineState.Mdi;
+                            return MachineState.MDI;
                         }
                         case 1:
                         {
-                            return MachineState.Stop;
+                            return MachineState.Idle;
                         }
                         case 3:
                         {
@@ -719,7 +719,7 @@ namespace FanucFocasComponent
                         }
                         case 10:
                         {
-                            return MachineState.Stop;
+                            return MachineState.Idle;
                         }
                         case 768:
                         {
@@ -733,22 +733,22 @@ namespace FanucFocasComponent
                     break;
                 case 1:
                 {
-                    return MachineState.Stop;
+                    return MachineState.Idle;
                 }
                 case 2:
                 {
-                    if (!m_Configuration.EDMEnabled) return MachineState.FEEDHOLD;
-                    return MachineState.Cycling;
+                    if (!m_Configuration.EDMEnabled) return MachineState.FeedHold;
+                    return MachineState.Cycle;
                 }
                 case 3:
                 {
                     if (!m_Configuration.EDMEnabled)
                     {
-                        return MachineState.Cycling;
+                        return MachineState.Cycle;
                     }
                     else
                     {
-                        return MachineState.FEEDHOLD;
+                        return MachineState.FeedHold;
                     }
                 }
                 case 4:
@@ -761,7 +761,7 @@ namespace FanucFocasComponent
                         }
                         default:
                         {
-                            return MachineState.Mdi;
+                            return MachineState.MDI;
                         }
                     }
                 }
@@ -771,7 +771,7 @@ namespace FanucFocasComponent
                     {
                         case 256:
                         {
-                            return MachineState.Cycling;
+                            return MachineState.Cycle;
                         }
                     }
                     break;
@@ -799,25 +799,25 @@ namespace FanucFocasComponent
             {
                 this.OnLogError("Error while trying to get machine status. Message: " + e.Message + "Stack Trace: " + e.StackTrace);
 
-                return MachineState.zNoResponse;
+                return MachineState.NoResponse;
             }
 
             if (statinfo == (short) HandleResult.SocketCommunicationError)
             {
-                return MachineState.zNoResponse;
+                return MachineState.NoResponse;
             }
             if (statinfo != 0)
             {
                 this.OnLogError(Resources.StateRequestInvalidErrorMessage, statinfo);
 
-                return MachineState.zNoResponse;
+                return MachineState.NoResponse;
             }
 
             MachineState apiState = GetAPIMachineStateSeries16(pollResult);
 
             // An E-stop reading is confirmed by a second read after two seconds, so a brief E-stop
             // blip is not reported. The second read's return code is not checked.
-            if (apiState == MachineState.EMERGENCY)
+            if (apiState == MachineState.EmergencyStop)
             {
                 Thread.Sleep(2000);
                 try
@@ -828,7 +828,7 @@ namespace FanucFocasComponent
                 {
                     this.OnLogError("Error while trying to get machine status. Message: " + e.Message + "Stack Trace: " + e.StackTrace);
 
-                    return MachineState.zNoResponse;
+                    return MachineState.NoResponse;
                 }
 
                 apiState = GetAPIMachineStateSeries16(pollResult);
@@ -858,12 +858,12 @@ namespace FanucFocasComponent
                 this.OnLogError("Error while trying to get machine status. Message: " + e.Message + "Stack Trace: " +
                            e.StackTrace);
 
-                return MachineState.zNoResponse;
+                return MachineState.NoResponse;
             }
 
             if (statinfo == (short) HandleResult.SocketCommunicationError)
             {
-                return MachineState.zNoResponse;
+                return MachineState.NoResponse;
             }
             if (
                 (statinfo == 1) || (statinfo == -17) || (statinfo == -15) ||
@@ -872,18 +872,18 @@ namespace FanucFocasComponent
                 this.OnLogError(Resources.Series31i_32iRequestFailed);
                 m_MachineSeries = MachineSeries.Series16;
 
-                return MachineState.UndefinedMachineState;
+                return MachineState.UnknownMachineState;
             }
             if (statinfo != 0)
             {
                 this.OnLogError(Resources.StateRequestInvalidErrorMessage, statinfo);
 
-                return MachineState.zNoResponse;
+                return MachineState.NoResponse;
             }
 
             MachineState apiState = GetAPIMachineStateSeries31i(pollResult);
 
-            if (apiState == MachineState.EMERGENCY)
+            if (apiState == MachineState.EmergencyStop)
             {
                 Thread.Sleep(2000);
                 try
@@ -895,7 +895,7 @@ namespace FanucFocasComponent
                     this.OnLogError("Error while trying to get machine status. Message: " + e.Message + "Stack Trace: " +
                                e.StackTrace);
 
-                    return MachineState.zNoResponse;
+                    return MachineState.NoResponse;
                 }
 
                 apiState = GetAPIMachineStateSeries31i(pollResult);
@@ -918,25 +918,25 @@ namespace FanucFocasComponent
                 this.OnLogError("Error while trying to get machine status. Message: " + e.Message + "Stack Trace: " +
                            e.StackTrace);
 
-                return MachineState.zNoResponse;
+                return MachineState.NoResponse;
             }
 
             if (statinfo == (short) HandleResult.SocketCommunicationError)
             {
-                return MachineState.zNoResponse;
+                return MachineState.NoResponse;
             }
             if (statinfo != 0)
             {
                 this.OnLogError(Resources.StateRequestInvalidErrorMessage, statinfo);
 
-                return MachineState.zNoResponse;
+                return MachineState.NoResponse;
             }
 
             this.OnLogTrace(pollResult.ToString());
 
             MachineState apiState = GetAPIMachineStateSeries15(pollResult);
 
-            if (apiState == MachineState.EMERGENCY)
+            if (apiState == MachineState.EmergencyStop)
             {
                 Thread.Sleep(2000);
                 try
@@ -948,7 +948,7 @@ namespace FanucFocasComponent
                     this.OnLogError("Error while trying to get machine status. Message: " + e.Message + "Stack Trace: " +
                                e.StackTrace);
 
-                    return MachineState.zNoResponse;
+                    return MachineState.NoResponse;
                 }
 
                 apiState = GetAPIMachineStateSeries15(pollResult);
@@ -993,16 +993,16 @@ namespace FanucFocasComponent
             if (apiState == MachineState.Alarm && m_Configuration.MachineStatus.EnableAlarm)
                 return new Tuple<MachineState, uint?>(apiState, overridePage);
             
-            if (apiState == MachineState.EMERGENCY && m_Configuration.MachineStatus.EnableEmergencyStop)
+            if (apiState == MachineState.EmergencyStop && m_Configuration.MachineStatus.EnableEmergencyStop)
                 return new Tuple<MachineState, uint?>(apiState, overridePage);
             
-            if (apiState == MachineState.Mdi && m_Configuration.MachineStatus.EnableMDI)
+            if (apiState == MachineState.MDI && m_Configuration.MachineStatus.EnableMDI)
                 return new Tuple<MachineState, uint?>(apiState, overridePage);
             
             if (apiState == MachineState.Jog && m_Configuration.MachineStatus.EnableJog)
                 return new Tuple<MachineState, uint?>(apiState, overridePage);
             
-            if (apiState == MachineState.FEEDHOLD && m_Configuration.MachineStatus.EnableFeedHold)
+            if (apiState == MachineState.FeedHold && m_Configuration.MachineStatus.EnableFeedHold)
                 return new Tuple<MachineState, uint?>(apiState, overridePage);
             
             if (apiState == MachineState.SingleBlock && m_Configuration.MachineStatus.EnableSingleBlock)
@@ -1120,7 +1120,7 @@ namespace FanucFocasComponent
                     if (bitResult != null)
                     {
                         if ((bool) bitResult)
-                            return new Tuple<MachineState, uint?>(MachineState.DigitalInputOverride, index);
+                            return new Tuple<MachineState, uint?>(MachineState.DigitalIOOverride, index);
                     }
                 }
             }
@@ -1167,11 +1167,11 @@ namespace FanucFocasComponent
         /// </summary>
         private MachineState DoPausedCheck(MachineState apiState)
         {
-            if (apiState != MachineState.Cycling)
+            if (apiState != MachineState.Cycle)
                 return apiState;
 
             if (!m_Configuration.MachineStatus.EnablePaused)
-                return MachineState.Cycling;
+                return MachineState.Cycle;
 
             var feedSpindlePair = GetFeedAndSpindlePair();
             this.OnLogTrace("Feedrate Check One: " + feedSpindlePair.Item1.ToString());
@@ -1180,7 +1180,7 @@ namespace FanucFocasComponent
             // If either feed or spindle is 5 or more on the first sample, the machine is treated
             // as cycling and no second sample is taken.
             if (feedSpindlePair.Item1 >= 5 || feedSpindlePair.Item2 >= 5)
-                return MachineState.Cycling;
+                return MachineState.Cycle;
             
             List<int> axisPositionList = m_Device.GetAxisPosition();
             //	log for diagnostics
@@ -1235,7 +1235,7 @@ namespace FanucFocasComponent
             if ((feedSpindlePair.Item1 <= 5 && feedSpindlePair.Item2 <= 5) || axisDelta <= toleranceValue)
                 return MachineState.Paused;
             else
-                return MachineState.Cycling;
+                return MachineState.Cycle;
         }
 
 
@@ -1360,7 +1360,7 @@ namespace FanucFocasComponent
                         case (HandleResult.SocketCommunicationError):
 
                             //	limit this to one log per poll, second requests should not log error.
-                            if (socketFailCounter == 0 && m_StateMachine.StatusState.PreviousState != MachineState.zNoResponse)
+                            if (socketFailCounter == 0 && m_StateMachine.StatusState.PreviousState != MachineState.NoResponse)
                                 m_SocketFailPerPollLogPolicy.Apply(() =>
                                                                        {
                                                                            this.OnLogError(
@@ -2102,7 +2102,7 @@ namespace FanucFocasComponent
 
             var result = m_Device.GetProgramNumber();
 
-            if (result.isError && result.ErrorType == DeviceResultErrorTypes.MacroOptionNotAvailable)
+            if (result.isError && result.ErrorType == RequestErrorType.MacroNotSupported)
             {
                 m_MacroOptionAvailable = false;
                 this.OnLogError(result.ErrorMessage);
@@ -2204,7 +2204,7 @@ namespace FanucFocasComponent
         /// </summary>
         private bool ProcessStatusChange()
         {
-            MachineState state = MachineState.zNoResponse;
+            MachineState state = MachineState.NoResponse;
             uint programOverrideReturnValue = 0u;
             uint variableOverrideReturnValue = 0u;
             uint digitalInputOverrideReturnValue = 0u;
@@ -2224,13 +2224,13 @@ namespace FanucFocasComponent
                     {
                         variableOverrideReturnValue = (uint)result.Item2;
                     }
-                    else if (state == MachineState.DigitalInputOverride && result.Item2 != null)
+                    else if (state == MachineState.DigitalIOOverride && result.Item2 != null)
                     {
                         digitalInputOverrideReturnValue = (uint)result.Item2;
                     }
                 }
                 else
-                    state = MachineState.zNoResponse;
+                    state = MachineState.NoResponse;
             }
             catch (Exception e)
             {
@@ -2258,8 +2258,8 @@ namespace FanucFocasComponent
                     this.OnMessageReceived(noLongerOverrideResult);
                 }
 
-                if (m_StateMachine.StatusState.PreviousState == MachineState.DigitalInputOverride &&
-                    state != MachineState.DigitalInputOverride)
+                if (m_StateMachine.StatusState.PreviousState == MachineState.DigitalIOOverride &&
+                    state != MachineState.DigitalIOOverride)
                 {
                     string noLongerOverrideResult = m_StateMachine.DigitalIOOverrideState.ChangeStateToNoLongerOverride();
                     this.OnMessageReceived(noLongerOverrideResult);
@@ -2284,7 +2284,7 @@ namespace FanucFocasComponent
                     result = m_StateMachine.VariableOverrideState.ChangeStateTo(variableOverrideReturnValue.ToString());
                     this.OnMessageReceived(result);
                 }
-                else if (state == MachineState.DigitalInputOverride)
+                else if (state == MachineState.DigitalIOOverride)
                 {
                     result = m_StateMachine.DigitalIOOverrideState.ChangeStateTo(digitalInputOverrideReturnValue.ToString());
                     this.OnMessageReceived(result);
@@ -2297,13 +2297,13 @@ namespace FanucFocasComponent
             }
 
             // only possiblity of failure
-            if (state == MachineState.zNoResponse)
+            if (state == MachineState.NoResponse)
                 return false;
 
             // The recovery message is logged once, on the first good state after no response,
             // unless an override is active.
-            if (m_StateMachine.StatusState.PreviousState == MachineState.zNoResponse
-                && m_StateMachine.StatusState.CurrentState != MachineState.zNoResponse && !m_StateMachine.isOverride())
+            if (m_StateMachine.StatusState.PreviousState == MachineState.NoResponse
+                && m_StateMachine.StatusState.CurrentState != MachineState.NoResponse && !m_StateMachine.isOverride())
             {
                 this.OnLogTrace("PreviousState = {0}", m_StateMachine.StatusState.PreviousState.ToString());
                 this.OnLogTrace("CurrentState = {0}", m_StateMachine.StatusState.CurrentState.ToString());
@@ -2361,7 +2361,7 @@ namespace FanucFocasComponent
                 this.OnLogTrace("Comment Program Number request disabled. Requesting Current Program Number.");
                 var programNumberResult = m_Device.GetProgramNumber();
 
-                if (programNumberResult.isError && programNumberResult.ErrorType == DeviceResultErrorTypes.MacroOptionNotAvailable)
+                if (programNumberResult.isError && programNumberResult.ErrorType == RequestErrorType.MacroNotSupported)
                 {
                     m_CommentPolicy.Apply(() =>
                     {

@@ -19,7 +19,7 @@ namespace FanucFocasComponent
             
             // Name, description and icon come from the embedded resources, so changing them there
             // changes what the service displays.
-            return new Garvavia.CNCService.Plugins.PluginInformation( Resources.ProtocolName, Resources.ProtocolDetails, Resources.Fanuc_Focus_64x64_and_32x32, ProtocolStyle.Standard);
+            return new Garvavia.CNCService.Plugins.PluginInformation( Resources.ProtocolName, Resources.ProtocolDetails, Resources.Fanuc_Focus_64x64_and_32x32, ProtocolStyle.RemoteOrLocal);
             
         }
     }

@@ -13,6 +13,9 @@ namespace FanucFocasComponent.Configuration
         private readonly DeviceConfig m_InternalConfig;
         #endregion
 
+        public const string Connection_Ethernet = "Ethernet";
+        public const string Connection_HSSB = "HSSB";
+
         #region Public Vars
         public FanucVariablesConfig MacroVariables;
         public CountersConfig Counters;

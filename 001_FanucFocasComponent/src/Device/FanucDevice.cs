@@ -604,7 +604,7 @@ namespace FanucFocasComponent.Device
             else if(opret != 0)
             {
                 result.ErrorType = RequestErrorType.OtherError;
-                result.ErrorMessage = String.Format(Resources.GlobalVariableRequestErrorMessage, macNo, opret);
+                result.ErrorMessage = String.Format(Garvavia.CNCService.Plugins.Resources.GlobalVariableRequestErrorMessage, macNo, opret);
                 result.Value = double.NaN;
                 return result;
             }
