@@ -104,7 +104,7 @@ namespace HeidenhainRPCComponent
             jhMachine.ConfigureConnection(HeidenhainDNCLib.DNC_CONFIGURE_MODE.DNC_CONFIGURE_MODE_ALL, ref connect);
             ConnectionNameTextBox.Text = (string)connect;
             // Releases the COM object at once instead of waiting for garbage collection.
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(jhMachine);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(jhMachine)) System.Runtime.InteropServices.Marshal.ReleaseComObject(jhMachine);
         }
 
     }

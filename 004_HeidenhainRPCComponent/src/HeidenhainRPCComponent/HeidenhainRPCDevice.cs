@@ -114,7 +114,7 @@ namespace HeidenhainRPCComponent
                 MachineState result = this.GetProgramStatus();
                 // Program status gives Unsupported for unmapped values and for failed queries, so
                 // the operation mode is the fallback in both cases.
-                if (result == MachineState.Unsupported)
+                if (result == MachineState.UnknownMachineState)
                 {
                     // Try again but with the operation mode
                     result = this.GetOperationMode();
@@ -125,7 +125,7 @@ namespace HeidenhainRPCComponent
             catch (Exception)
             {
                 // If there was an exception then return."
-                return MachineState.NotConnected;
+                return MachineState.NoResponse;
             }
         }
 
@@ -221,7 +221,7 @@ namespace HeidenhainRPCComponent
             {
                 // JHMachine          = Main interface to access functions for controling
                 // JHMachineInProcess = In process interface
-                var factoryType = Type.GetTypeFromCLSID(new Guid("BEB4B3C8-CCD6-4F37-97E6-21DD51BD2F23"));
+                var factoryType = typeof(JHMachineInProcess);
                 // Built from the CLSID rather than a typed constructor; a failure such as an
                 // unregistered class returns false with m_Machine left null.
                 this.m_Machine = (JHMachineInProcess)Activator.CreateInstance(factoryType);
@@ -317,7 +317,7 @@ namespace HeidenhainRPCComponent
 
                     // Released on each pass; because the variable still refers to the last item
                     // afterwards, finally releases it a second time.
-                    Marshal.ReleaseComObject(jhSoftwareVersion);
+                    if (Marshal.IsComObject(jhSoftwareVersion)) Marshal.ReleaseComObject(jhSoftwareVersion);
                 }
             }
             catch (Exception ex)
@@ -326,17 +326,17 @@ namespace HeidenhainRPCComponent
             }
             finally
             {
-                if (jhVersion != null)
+                if (jhVersion != null && Marshal.IsComObject(jhVersion))
                 {
                     Marshal.ReleaseComObject(jhVersion);
                 }
 
-                if (jhSoftwareVersionList != null)
+                if (jhSoftwareVersionList != null && Marshal.IsComObject(jhSoftwareVersionList))
                 {
                     Marshal.ReleaseComObject(jhSoftwareVersionList);
                 }
 
-                if (jhSoftwareVersion != null)
+                if (jhSoftwareVersion != null && Marshal.IsComObject(jhSoftwareVersion))
                 {
                     Marshal.ReleaseComObject(jhSoftwareVersion);
                 }
@@ -404,7 +404,7 @@ namespace HeidenhainRPCComponent
                     // Manual mode
                     case DNC_EXEC_MODE.DNC_EXEC_MANUAL:
                         {
-                            return MachineState.Stopped;
+                            return MachineState.Idle;
                         }
 
                     // MDI mode
@@ -416,40 +416,40 @@ namespace HeidenhainRPCComponent
                     // SingleStep
                     case DNC_EXEC_MODE.DNC_EXEC_SINGLESTEP:
                         {
-                            return MachineState.Aborting;
+                            return MachineState.Idle;
                         }
 
                     // Handwheel mode
                     case DNC_EXEC_MODE.DNC_EXEC_HANDWHEEL:
                         {
-                            return MachineState.Feed_Hold;
+                            return MachineState.FeedHold;
                         }
 
                     // Automatic mode
                     case DNC_EXEC_MODE.DNC_EXEC_AUTOMATIC:
                         {
-                            return MachineState.Run;
+                            return MachineState.Cycle;
                         }
 
                     // Reserved
                     case DNC_EXEC_MODE.DNC_EXEC_OTHER:
                         {
                             this.m_ParentTerminal.OnLogTrace("Heidenhain reported an operation mode of 'DNC_EXEC_OTHER'. This is un unknown state.");
-                            return MachineState.Unsupported;
+                            return MachineState.UnknownMachineState;
                         }
 
                     // Simulator turbo [deprecated]
                     case DNC_EXEC_MODE.DNC_EXEC_SIMULO_TURBO_DEPRECATED:
                         {
                             this.m_ParentTerminal.OnLogTrace("Heidenhain reported an operation mode of 'DNC_EXEC_SIMULO_TURBO_DEPRECATED'. This is un unknown state.");
-                            return MachineState.Unsupported;
+                            return MachineState.UnknownMachineState;
                         }
 
                     // NCK RPF
                     case DNC_EXEC_MODE.DNC_EXEC_RPF:
                         {
                             this.m_ParentTerminal.OnLogTrace("Heidenhain reported an operation mode of 'DNC_EXEC_RPF'. This is un unknown state.");
-                            return MachineState.Unsupported;
+                            return MachineState.UnknownMachineState;
                         }
 
                     default:
@@ -461,7 +461,7 @@ namespace HeidenhainRPCComponent
                 this.m_ParentTerminal.OnLogTrace("Exception while attempting to get operation mode {0}", ex.Message);
             }
 
-            return MachineState.Unconfigured;
+            return MachineState.UnknownMachineState;
         }
 
         /// <summary>
@@ -486,16 +486,16 @@ namespace HeidenhainRPCComponent
                             // running.
                             if (this.m_LastAlarmNumberValid && this.m_LastAlarmNumber == 182)
                             {
-                                return MachineState.Busy;
+                                return MachineState.Unavailable;
                             }
 
-                            return MachineState.Ready;
+                            return MachineState.Idle;
                         }
 
                     // Program running
                     case DNC_STS_PROGRAM.DNC_PRG_STS_RUNNING:
                         {
-                            return MachineState.Running;
+                            return MachineState.Cycle;
                         }
 
                     // Program stopped with error status
@@ -506,11 +506,11 @@ namespace HeidenhainRPCComponent
                             if (this.m_LastAlarmNumberValid && this.m_LastAlarmNumber == 182)
                             {
                                 // Program is busy until the firmware is ready
-                                return MachineState.Busy;
+                                return MachineState.Unavailable;
                             }
 
                             // This means that the program has encountered a fault or was run in single cycle mode, wait for the stop program
-                            return MachineState.Error;
+                            return MachineState.ErrorResponse;
                         }
 
                     default:
@@ -522,7 +522,7 @@ namespace HeidenhainRPCComponent
                 this.m_ParentTerminal.OnLogTrace("Exception while attempting to get operation mode {0}", ex.Message);
             }
 
-            return MachineState.Unsupported;
+            return MachineState.UnknownMachineState;
         }
 
         /// <summary>

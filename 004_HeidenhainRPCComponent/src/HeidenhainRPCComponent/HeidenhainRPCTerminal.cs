@@ -70,7 +70,7 @@ namespace HeidenhainRPCComponent
             // NotConnected and NotAuthorized, lets polling go on.
             switch (m_StateMachine.StatusState.CurrentState)
             {
-                case MachineState.NotResponding:
+                case MachineState.NoResponse:
                     // the machine isn't responding, so the protocol isn't either.
                     return false;
 
@@ -131,7 +131,7 @@ namespace HeidenhainRPCComponent
 
             // The line number is only read while running. In any other state its state is reset,
             // so the next run reports its first line again, even if it matches the last one sent.
-            if (m_StateMachine.StatusState.CurrentState == MachineState.Running)
+            if (m_StateMachine.StatusState.CurrentState == MachineState.Cycle)
                 ProcessProgramLineNumber();
             else
                 m_StateMachine.ProgramLineNumberState.Reset();
@@ -292,7 +292,7 @@ namespace HeidenhainRPCComponent
             MachineState eCurrentState = m_Device.GetMachineState();
 
             // in the event we're in alarm state, pop an alarm into the queue.
-            if (eCurrentState == MachineState.InAlarm)
+            if (eCurrentState == MachineState.Alarm)
             {
                 alarm = new HeidenhainRPCAlarm();
                 alarm.m_Number  = m_Device.AlarmNumber;
@@ -303,7 +303,7 @@ namespace HeidenhainRPCComponent
             OnMessageReceived(message);
 
             // used for pushing back if authorization or a broken wire.
-            return (eCurrentState != MachineState.NotAuthorized && eCurrentState != MachineState.NotResponding && eCurrentState != MachineState.NotConnected);
+            return (eCurrentState != MachineState.ErrorResponse && eCurrentState != MachineState.NoResponse && eCurrentState != MachineState.NoResponse);
         }
         #endregion
 

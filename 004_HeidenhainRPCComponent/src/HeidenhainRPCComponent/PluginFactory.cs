@@ -44,7 +44,7 @@ namespace HeidenhainRPCComponent
             return new PluginInformation(Resources.ProtocolName,
                        Resources.ProtocolDetails,
                        Resources.HeidenhainRPC_64x64_and_32x32,
-                       ProtocolStyle.Generic);
+                       ProtocolStyle.RemoteOrLocal);
         }
 
         #endregion
