@@ -1,6 +1,7 @@
 using OPCUAComponent.Configurations;
 using Opc.Ua;
 using Opc.Ua.Client;
+using SiemensOPCUAComponent;
 using Garvavia.CNCService.Plugins;
 using Garvavia.CNCService.Plugins.Standard_GUI;
 using Garvavia.CNCService.Plugins.Standard_Terminals;
@@ -41,7 +42,7 @@ namespace OPCUAComponent
         /// </summary>
         protected override bool isProtocolResponding()
         {
-            if (this.m_TagDeviceMachine.StatusState.CurrentState == MachineState.Offline)
+            if (this.m_TagDeviceMachine.StatusState.CurrentState == MachineState.NoResponse)
             {
                 return false;
             }
@@ -266,7 +267,7 @@ namespace OPCUAComponent
                 if (serEx.StatusCode == Opc.Ua.StatusCodes.BadIdentityTokenInvalid)
                 {
                     this.OnLogError("Bad User Name / Password. OPCUA Server actively rejected connection.");
-                    string newState = this.m_TagDeviceMachine.ChangeStateTo(MachineState.Offline);
+                    string newState = this.m_TagDeviceMachine.ChangeStateTo(MachineState.NoResponse);
                     this.OnMessageReceived(newState);
                     this.CloseSession();
                     return;
@@ -274,7 +275,7 @@ namespace OPCUAComponent
                 else if (serEx.StatusCode == Opc.Ua.StatusCodes.BadTcpInternalError)
                 {
                     this.OnLogError("Connection error. TCP/IP connection failure");
-                    string newState = this.m_TagDeviceMachine.ChangeStateTo(MachineState.Offline);
+                    string newState = this.m_TagDeviceMachine.ChangeStateTo(MachineState.NoResponse);
                     this.OnMessageReceived(newState);
                     this.CloseSession();
                     return;
@@ -287,7 +288,7 @@ namespace OPCUAComponent
                     this.OnLogError("Error message: '{0}'", serEx.Message);
                     string statusCodeDescription = StatusCodeExtension.GetEnumDescription((StatusCodes)serEx.StatusCode);
                     this.OnLogError(statusCodeDescription);
-                    string newState = this.m_TagDeviceMachine.ChangeStateTo(MachineState.CommFailure);
+                    string newState = this.m_TagDeviceMachine.ChangeStateTo(MachineState.ErrorResponse);
                     this.OnMessageReceived(newState);
 
                     // For these two codes every tag and threshold machine is also reset, so the
@@ -309,7 +310,7 @@ namespace OPCUAComponent
                 {
                     string statusCodeDescription = StatusCodeExtension.GetEnumDescription((StatusCodes)serEx.StatusCode);
                     this.OnLogError(statusCodeDescription);
-                    string newState = this.m_TagDeviceMachine.ChangeStateTo(MachineState.CommFailure);
+                    string newState = this.m_TagDeviceMachine.ChangeStateTo(MachineState.ErrorResponse);
                     this.OnMessageReceived(newState);
                     this.CloseSession();
                     return;
@@ -319,7 +320,7 @@ namespace OPCUAComponent
             {
                 // Unlike the branches above, the session is left open here; CloseSession replaces
                 // it on the next poll.
-                string newState = this.m_TagDeviceMachine.ChangeStateTo(MachineState.CommFailure);
+                string newState = this.m_TagDeviceMachine.ChangeStateTo(MachineState.ErrorResponse);
                 this.OnMessageReceived(newState);
                 this.m_LastNotification = DateTime.Now;
                 this.OnLogError("error occured during OPC UA connection '{0}'", ex.Message);
@@ -330,7 +331,7 @@ namespace OPCUAComponent
             {
                 // Reached only when no exception was caught, or when a ServiceResultException
                 // matched no branch.
-                string newState = this.m_TagDeviceMachine.ChangeStateTo(MachineState.Running);
+                string newState = this.m_TagDeviceMachine.ChangeStateTo(MachineState.Cycle);
                 this.OnMessageReceived(newState);
                 this.m_LastNotification = DateTime.Now;
             }

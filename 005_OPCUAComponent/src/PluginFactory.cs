@@ -31,7 +31,7 @@ namespace OPCUAComponent
                     Resources.ProtocolName,
                     Resources.ProtocolDetails,
                     Resources.OPC_UA_64x64,
-                    ProtocolStyle.TAG_BASED);
+                    ProtocolStyle.RemoteOrLocal);
 
             return information;
         }

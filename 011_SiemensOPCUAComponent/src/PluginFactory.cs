@@ -37,7 +37,7 @@ namespace SiemensOPCUAComponent
         /// <returns></returns>
         PluginInformation IPluginFactory.GetProtocolInformation()
         {
-            return new PluginInformation(Resources.ProtocolName, Resources.ProtocolDetails, Resources.Siemens_OPC_UA_64x64, ProtocolStyle.Publisher);
+            return new PluginInformation(Resources.ProtocolName, Resources.ProtocolDetails, Resources.Siemens_OPC_UA_64x64, ProtocolStyle.RemoteOrLocal);
         }
         #endregion
     }

@@ -33,7 +33,7 @@ namespace SiemensOPCUAComponent
 
         protected override bool isProtocolResponding()
         {
-            if (m_StateMachine.StatusState.CurrentState == MachineState.Stale)
+            if (m_StateMachine.StatusState.CurrentState == MachineState.NoResponse)
             {
                 return false;
             }
@@ -80,7 +80,7 @@ namespace SiemensOPCUAComponent
                     OnLogError("Bad User Name / Password. OPCUA Server actively rejected connection.");
 
                     // Notify Operators
-                    string message = m_StateMachine.StatusState.ChangeStateTo(MachineState.Stale);
+                    string message = m_StateMachine.StatusState.ChangeStateTo(MachineState.NoResponse);
                     OnMessageReceived(message);
                 }
                 else if (ex.StatusCode == 0x80820000u)
@@ -89,7 +89,7 @@ namespace SiemensOPCUAComponent
                     OnLogError("Connection error. TCP/IP connection failure");
 
                     // Notify Operators
-                    string message = m_StateMachine.StatusState.ChangeStateTo(MachineState.Stale);
+                    string message = m_StateMachine.StatusState.ChangeStateTo(MachineState.NoResponse);
                     OnMessageReceived(message);
 
                     // Disconnect
@@ -106,7 +106,7 @@ namespace SiemensOPCUAComponent
                     OnLogError(statusCodeDescription);
 
                     // Notify Operators
-                    string message = m_StateMachine.StatusState.ChangeStateTo(MachineState.GeneralFault);
+                    string message = m_StateMachine.StatusState.ChangeStateTo(MachineState.ErrorResponse);
                     OnMessageReceived(message);
 
                     // Reset State Machines
@@ -129,7 +129,7 @@ namespace SiemensOPCUAComponent
                     OnLogError(statusCodeDescription);
 
                     // Notify Operators
-                    string message = m_StateMachine.StatusState.ChangeStateTo(MachineState.GeneralFault);
+                    string message = m_StateMachine.StatusState.ChangeStateTo(MachineState.ErrorResponse);
                     OnMessageReceived(message);
 
                     // Disconnect
@@ -140,7 +140,7 @@ namespace SiemensOPCUAComponent
             }
             catch (Exception ex)
             {
-                string message = m_StateMachine.StatusState.ChangeStateTo(MachineState.GeneralFault);
+                string message = m_StateMachine.StatusState.ChangeStateTo(MachineState.ErrorResponse);
                 OnMessageReceived(message);
                 OnLogError("error occured during OPC UA connection '{0}'", ex.Message);
                 m_Device.Disconnect();
@@ -151,7 +151,7 @@ namespace SiemensOPCUAComponent
             {
                 string message = string.Empty;
 
-                if (m_StateMachine.StatusState.CurrentState == MachineState.Stale)
+                if (m_StateMachine.StatusState.CurrentState == MachineState.NoResponse)
                 {
                     message = m_StateMachine.StatusState.ChangeStateTo(MachineState.Unavailable);
                     OnMessageReceived(message);
@@ -394,7 +394,7 @@ namespace SiemensOPCUAComponent
 
             if (result.isFailure)
             {
-                message = m_StateMachine.StatusState.ChangeStateTo(MachineState.GeneralFault);
+                message = m_StateMachine.StatusState.ChangeStateTo(MachineState.ErrorResponse);
                 OnMessageReceived(message);
 
                 OnLogError(result.FailureMessage);

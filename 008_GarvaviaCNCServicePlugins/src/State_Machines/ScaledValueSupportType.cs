@@ -7,5 +7,6 @@ namespace Garvavia.CNCService.Plugins.State_Machines
     {
         ScaledValueSupport,
         NoScaledValueSupport,
+        IMG,
     }
 }

@@ -2,6 +2,7 @@ namespace SiemensOPCUAComponent.Configurations
 {
     using Garvavia.CNCService.Plugins;
     using Garvavia.CNCService.Plugins.Standard_Configurations;
+    using Templates = Garvavia.CNCService.Plugins.Standard_Configurations.Templates;
 
     /// <summary>
     /// Typed view over one DeviceConfig; every property and sub-config reads and writes that same

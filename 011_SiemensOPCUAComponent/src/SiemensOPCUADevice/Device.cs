@@ -687,35 +687,35 @@ namespace SiemensOPCUAComponent.SiemensOPCUADevice
 
             if (m_AllowOperationRequest && operationRequest.Result == 0)
             {
-                return RequestResult<Tuple<MachineState, IAlarm>>.Success(new Tuple<MachineState, IAlarm>(MachineState.SystemOff, null));
+                return RequestResult<Tuple<MachineState, IAlarm>>.Success(new Tuple<MachineState, IAlarm>(MachineState.Unavailable, null));
             }
 
             if (m_AllowFeedholdRequest && isFeedHold.Result)
             {
-                return RequestResult<Tuple<MachineState, IAlarm>>.Success(new Tuple<MachineState, IAlarm>(MachineState.Feedhold, null));
+                return RequestResult<Tuple<MachineState, IAlarm>>.Success(new Tuple<MachineState, IAlarm>(MachineState.FeedHold, null));
             }
 
             if (programStatus.Result == 2)
             {
-                return RequestResult<Tuple<MachineState, IAlarm>>.Success(new Tuple<MachineState, IAlarm>(MachineState.Aborted, null));
+                return RequestResult<Tuple<MachineState, IAlarm>>.Success(new Tuple<MachineState, IAlarm>(MachineState.Idle, null));
             }
             
             if (programStatus.Result == 4)
             {
-                return RequestResult<Tuple<MachineState, IAlarm>>.Success(new Tuple<MachineState, IAlarm>(MachineState.Aborted, null));
+                return RequestResult<Tuple<MachineState, IAlarm>>.Success(new Tuple<MachineState, IAlarm>(MachineState.Idle, null));
             }
             
             if (programStatus.Result == 3)
             {
-                return RequestResult<Tuple<MachineState, IAlarm>>.Success(new Tuple<MachineState, IAlarm>(MachineState.Complete, null));
+                return RequestResult<Tuple<MachineState, IAlarm>>.Success(new Tuple<MachineState, IAlarm>(MachineState.Idle, null));
             }
             
             if (m_AllowOperationRequest && operationRequest.Result == 2)
             {
-                return RequestResult<Tuple<MachineState, IAlarm>>.Success(new Tuple<MachineState, IAlarm>(MachineState.Cycling, null));
+                return RequestResult<Tuple<MachineState, IAlarm>>.Success(new Tuple<MachineState, IAlarm>(MachineState.Cycle, null));
             }
 
-            return RequestResult<Tuple<MachineState, IAlarm>>.Success(new Tuple<MachineState, IAlarm>(MachineState.Running, null));
+            return RequestResult<Tuple<MachineState, IAlarm>>.Success(new Tuple<MachineState, IAlarm>(MachineState.Cycle, null));
         }
     }
 }

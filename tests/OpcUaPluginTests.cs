@@ -1,0 +1,217 @@
+using System;
+using System.Collections.Concurrent;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Garvavia.CNCService.Framework;
+using Garvavia.CNCService.Plugins;
+using Garvavia.CNCService.Plugins.Standard_GUI;
+using Opc.Ua.StandIn;
+using Xunit;
+
+namespace Garvavia.Tests
+{
+    public class OpcUaPluginTests
+    {
+        private const string OpcUa = "OPCUA/OPCUAComponent.dll";
+        private const string Siemens = "SiemensOPCUA/SiemensOPCUAComponent.dll";
+
+        /// <summary>Loads a plug-in the way the service does, from the built plugin folder.</summary>
+        private static IPluginFactory LoadPlugin(string plugin)
+        {
+            string folder = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(folder, "CNCService.sln")))
+                folder = Path.GetDirectoryName(folder.TrimEnd(Path.DirectorySeparatorChar));
+            IPluginFactory factory = PluginSystem.DynamicallyLoadPlugin(Path.Combine(folder, "out", "plugin", plugin));
+            Assert.NotNull(factory);
+            return factory;
+        }
+
+        /// <summary>A stand-in server: Objects/Line holds two values and a Spindle object with one.</summary>
+        private static StandInServer Server(string url)
+        {
+            var server = new StandInServer(url);
+            server.Add("i=85", "ns=2;s=Line", "Line");
+            server.Add("ns=2;s=Line", "ns=2;s=Line/Speed", "Speed", 12.5);
+            server.Add("ns=2;s=Line", "ns=2;s=Line/Program", "Program", "O1234");
+            server.Add("ns=2;s=Line", "ns=2;s=Line/Spindle", "Spindle");
+            server.Add("ns=2;s=Line/Spindle", "ns=2;s=Line/Spindle/Load", "Load", 40);
+            StandInServer.Register(server);
+            return server;
+        }
+
+        private static DeviceConfig Machine(string url)
+        {
+            var config = new DeviceConfig { DeviceName = "OPC Mill" };
+            config["MachineURL"] = url;
+            config["HighSpeedMode"] = "True";
+            config["HighPerformancePollSpeed"] = "100";
+            config["EnableErrorResponse"] = "True";
+            config["StartErrorResponse"] = "OPCERR";
+            config["StartNoResponse"] = "OPCOFF";
+            return config;
+        }
+
+        /// <summary>A connected terminal that gathers its messages and log lines.</summary>
+        private sealed class Run : IDisposable
+        {
+            private readonly ITerminal m_Terminal;
+            public readonly ConcurrentQueue<string> Messages = new ConcurrentQueue<string>();
+            public readonly ConcurrentQueue<string> Logs = new ConcurrentQueue<string>();
+
+            public Run(string plugin, DeviceConfig config)
+            {
+                m_Terminal = LoadPlugin(plugin).GetTerminal();
+                m_Terminal.MessageReceived += (sender, e) => Messages.Enqueue(e.Message);
+                m_Terminal.LogError += (sender, e) => Logs.Enqueue(e.Message);
+                Assert.True(m_Terminal.LoadSettings(config, false, 1));
+                Assert.True(m_Terminal.Connect());
+            }
+
+            public bool Responding => m_Terminal.isResponding();
+
+            /// <summary>Waits until every text has come as a message or a log line; returns the messages.</summary>
+            public string WaitFor(params string[] expected)
+            {
+                DateTime deadline = DateTime.Now.AddSeconds(20);
+                while (DateTime.Now < deadline && !expected.All((string.Concat(Messages) + string.Join("\n", Logs)).Contains))
+                    Thread.Sleep(50);
+                return string.Concat(Messages);
+            }
+
+            public void Dispose()
+            {
+                m_Terminal.Disconnect();
+                m_Terminal.JoinWait();
+            }
+        }
+
+        [Fact]
+        public void OpcUaTerminalReadsEnabledTagsAndLogsAnUnknownNode()
+        {
+            Server("opc.tcp://localhost:4840/tags");
+            DeviceConfig config = Machine("opc.tcp://localhost:4840/tags");
+            config["TagEnable0"] = "True";
+            config["Tag0"] = "ns=2;s=Line/Speed";
+            config["Start0"] = @"SPEED \Value";
+            config["TagEnable1"] = "True";
+            config["Tag1"] = "ns=2;s=Line/Program";
+            config["Start1"] = @"PROGRAM \Value";
+            config["TagEnable2"] = "True";
+            config["Tag2"] = "ns=2;s=Line/Door";
+            config["Start2"] = @"DOOR \Value";
+
+            using (var run = new Run(OpcUa, config))
+            {
+                string received = run.WaitFor("SPEED 12.5", "PROGRAM O1234", "Failed to read tag ID '2'");
+
+                Assert.Contains("SPEED 12.5\r\n", received);
+                Assert.Contains("PROGRAM O1234\r\n", received);
+                // The unknown node only logs: no tag message and no error state.
+                Assert.Contains(run.Logs, l => l.StartsWith("Failed to read tag ID '2', with tag text: 'ns=2;s=Line/Door'"));
+                Assert.DoesNotContain("DOOR", received);
+                Assert.DoesNotContain("OPCERR", received);
+                Assert.True(run.Responding);
+            }
+        }
+
+        [Fact]
+        public void SiemensTerminalMapsStateNodesAndReportsParts()
+        {
+            StandInServer server = new StandInServer("opc.tcp://localhost:4840/sinumerik");
+            server.Add("i=85", "ns=2;s=/Channel/State/progStatus", "progStatus", 1);
+            server.Add("i=85", "ns=2;s=/Channel/State/actParts", "actParts", 17);
+            server.Add("i=85", "ns=2;s=/Channel/State/actFeedRateIpo", "actFeedRateIpo", 800.0);
+            StandInNode alarms = server.Add("i=85", "ns=2;s=/Nck/State/numAlarms", "numAlarms", 0);
+            StandInServer.Register(server);
+            DeviceConfig config = Machine(server.EndpointUrl);
+            config["StartCycle"] = "CYCLE";
+            config["EndCycle"] = "CYCLE END";
+            config["StartAlarm"] = "ALARM";
+            config["PartCountEnable"] = "True";
+            config["PartCount"] = @"PARTS \Value";
+            config["FeedRateEnable"] = "True";
+
+            using (var run = new Run(Siemens, config))
+            {
+                // progStatus 1 is neither stopped (2, 4) nor done (3): the machine runs a cycle.
+                string received = run.WaitFor("CYCLE\r\n", "PARTS 17", "FR 800");
+                Assert.StartsWith("CYCLE\r\n", received);
+                Assert.Contains("PARTS 17\r\n", received);
+                Assert.Contains("FR 800", received);
+
+                alarms.Value = new Opc.Ua.Variant(2);
+                received = run.WaitFor("ALARM");
+                Assert.Contains("CYCLE END\r\nALARM\r\n", received);
+                Assert.DoesNotContain("OPCERR", received);
+            }
+        }
+
+        [Theory]
+        [InlineData(OpcUa)]
+        [InlineData(Siemens)]
+        public void BrowseFormListsTheServersVariablesAndReturnsTheChoice(string plugin)
+        {
+            Server("opc.tcp://localhost:4840/browse");
+            DeviceConfig config = Machine("opc.tcp://localhost:4840/browse");
+            var control = (IConfigControl)LoadPlugin(plugin).GetConfigControl();
+            Assert.True(control.LoadConfiguration(config, false));
+
+            string[] listed = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name.EndsWith("BrowseForm"));
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                var nodes = (ListBox)dialog.Controls.Find("NodeListBox", true).Single();
+                listed = nodes.Items.Cast<string>().ToArray();
+                nodes.SelectedIndex = Array.FindIndex(listed, item => item.Contains("/Program "));
+                ((Button)dialog.Controls.Find("AcceptFormButton", true).Single()).PerformClick();
+            };
+            timer.Start();
+            // The handler the tag pages' Browse buttons call: it shows the form modally.
+            MethodInfo browse = control.GetType().GetMethod("TagControl_Browse", BindingFlags.Instance | BindingFlags.NonPublic);
+            var chosen = (string)browse.Invoke(control, new object[] { null, new TagBrowseEventArgs { Tag = "ns=2;s=Old" } });
+            timer.Dispose();
+
+            Assert.Equal(new[]
+            {
+                "Line/Speed [ns=2;s=Line/Speed]",
+                "Line/Program [ns=2;s=Line/Program]",
+                "Line/Spindle/Load [ns=2;s=Line/Spindle/Load]",
+            }, listed);
+            Assert.Equal("ns=2;s=Line/Program", chosen);
+        }
+
+        [Theory]
+        [InlineData(OpcUa)]
+        [InlineData(Siemens)]
+        public void WrongPasswordGivesTheIdentityErrorState(string plugin)
+        {
+            StandInServer server = Server("opc.tcp://localhost:4840/login");
+            server.UserName = "operator";
+            server.Password = "secret";
+            DeviceConfig config = Machine(server.EndpointUrl);
+            // The login is set through the plug-in's own settings view, which stores the password encoded.
+            IPluginFactory factory = LoadPlugin(plugin);
+            Type security = factory.GetType().Assembly.GetTypes().Single(t => t.Name == "SecurityConfig");
+            object login = Activator.CreateInstance(security, config);
+            security.GetProperty("UserEnabled").SetValue(login, true);
+            security.GetProperty("UserName").SetValue(login, "operator");
+            security.GetProperty("Password").SetValue(login, "wrong");
+
+            using (var run = new Run(plugin, config))
+            {
+                string received = run.WaitFor("OPCOFF", "Bad User Name / Password");
+
+                Assert.Contains("OPCOFF\r\n", received);
+                Assert.Contains(run.Logs, l => l.StartsWith("Bad User Name / Password."));
+                Assert.False(run.Responding);
+            }
+        }
+    }
+}
