@@ -14,17 +14,6 @@ namespace Garvavia.Tests
 {
     public class HeidenhainPluginTests
     {
-        /// <summary>Loads the Heidenhain plug-in the way the service does, from the built plugin folder.</summary>
-        private static IPluginFactory LoadPlugin()
-        {
-            string folder = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(folder, "CNCService.sln")))
-                folder = Path.GetDirectoryName(folder.TrimEnd(Path.DirectorySeparatorChar));
-            IPluginFactory factory = PluginSystem.DynamicallyLoadPlugin(Path.Combine(folder, "out", "plugin", "Heidenhain", "HeidenhainRPCComponent.dll"));
-            Assert.NotNull(factory);
-            return factory;
-        }
-
         /// <summary>A simulated control reached by a connection name of its own.</summary>
         private static string AddControl(SimulatedControl control)
         {
@@ -50,48 +39,10 @@ namespace Garvavia.Tests
             return config;
         }
 
-        /// <summary>A connected terminal; gathers its messages and its log.</summary>
-        private sealed class Session : IDisposable
-        {
-            private readonly ITerminal m_Terminal = LoadPlugin().GetTerminal();
-            private readonly ConcurrentQueue<string> m_Messages = new ConcurrentQueue<string>();
-            public readonly ConcurrentQueue<string> Log = new ConcurrentQueue<string>();
-
-            public Session(DeviceConfig config)
-            {
-                m_Terminal.MessageReceived += (sender, e) => m_Messages.Enqueue(e.Message);
-                m_Terminal.LogError += (sender, e) => Log.Enqueue(e.Message);
-                Assert.True(m_Terminal.LoadSettings(config, false, 1));
-                Assert.True(m_Terminal.Connect());
-            }
-
-            public string Received => string.Concat(m_Messages);
-
-            /// <summary>Waits until every text has come, or until the time is up.</summary>
-            public string WaitFor(params string[] expected)
-            {
-                Until(() => expected.All(Received.Contains));
-                return Received;
-            }
-
-            public void Until(Func<bool> done)
-            {
-                DateTime deadline = DateTime.Now.AddSeconds(20);
-                while (DateTime.Now < deadline && !done())
-                    Thread.Sleep(20);
-            }
-
-            public void Dispose()
-            {
-                m_Terminal.Disconnect();
-                m_Terminal.JoinWait();
-            }
-        }
-
         [Fact]
         public void RunningProgramReportsCycleProgramAndBlock()
         {
-            Assert.Equal("Heidenhain", LoadPlugin().GetProtocolInformation().Name);
+            Assert.Equal("Heidenhain", PluginRun.Load("HeidenhainRPCComponent.dll").GetProtocolInformation().Name);
             string name = AddControl(new SimulatedControl
             {
                 ProgramStatus = DNC_STS_PROGRAM.DNC_PRG_STS_RUNNING,
@@ -101,14 +52,14 @@ namespace Garvavia.Tests
                 Software = { "PLC 340595 08", "NCKERN 597110 11 SP5" }
             });
 
-            using (var session = new Session(Machine(name)))
+            using (var session = new PluginRun("HeidenhainRPCComponent.dll", Machine(name)))
             {
                 string received = session.WaitFor("RUN\r\n", "PROGRAM TNC:\\PART1.H\r\n", "BLOCK 12\r\n");
                 Assert.StartsWith("RUN\r\n", received);
                 Assert.Contains("PROGRAM TNC:\\PART1.H\r\n", received);
                 Assert.Contains("BLOCK 12\r\n", received);
                 // The version is read once: the NC kernel entry is found past the first entry of the list.
-                Assert.Contains(session.Log, line => line.Contains("Milestone: 11\r\nService Pack: 5"));
+                Assert.Contains(session.Logs, line => line.Contains("Milestone: 11\r\nService Pack: 5"));
             }
         }
 
@@ -123,7 +74,7 @@ namespace Garvavia.Tests
                 Block = 12
             };
 
-            using (var session = new Session(Machine(AddControl(control))))
+            using (var session = new PluginRun("HeidenhainRPCComponent.dll", Machine(AddControl(control))))
             {
                 session.WaitFor("RUN\r\n");
                 // A stopped program gives no state of its own: the manual execution mode decides.
@@ -137,10 +88,10 @@ namespace Garvavia.Tests
         [Fact]
         public void UnknownConnectionNameSendsNoStatus()
         {
-            using (var session = new Session(Machine("TNC nobody configured")))
+            using (var session = new PluginRun("HeidenhainRPCComponent.dll", Machine("TNC nobody configured")))
             {
                 // Every poll connects again, and a failed connect ends the poll before any status is read.
-                Func<int> failedConnects = () => session.Log.Count(line => line.Contains("Connect: No control answers to the connection name 'TNC nobody configured'"));
+                Func<int> failedConnects = () => session.Logs.Count(line => line.Contains("Connect: No control answers to the connection name 'TNC nobody configured'"));
                 session.Until(() => failedConnects() >= 3);
                 Assert.True(failedConnects() >= 3);
                 Assert.Equal(string.Empty, session.Received);
@@ -152,7 +103,7 @@ namespace Garvavia.Tests
         {
             AddControl(new SimulatedControl());
             DeviceConfig config = Machine("TNC nobody configured");
-            var control = (IConfigControl)LoadPlugin().GetConfigControl();
+            var control = (IConfigControl)PluginRun.Load("HeidenhainRPCComponent.dll").GetConfigControl();
             using (var form = new Form())
             {
                 form.Controls.Add((Control)control);

@@ -15,19 +15,8 @@ namespace Garvavia.Tests
 {
     public class OpcUaPluginTests
     {
-        private const string OpcUa = "OPCUA/OPCUAComponent.dll";
-        private const string Siemens = "SiemensOPCUA/SiemensOPCUAComponent.dll";
-
-        /// <summary>Loads a plug-in the way the service does, from the built plugin folder.</summary>
-        private static IPluginFactory LoadPlugin(string plugin)
-        {
-            string folder = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(folder, "CNCService.sln")))
-                folder = Path.GetDirectoryName(folder.TrimEnd(Path.DirectorySeparatorChar));
-            IPluginFactory factory = PluginSystem.DynamicallyLoadPlugin(Path.Combine(folder, "out", "plugin", plugin));
-            Assert.NotNull(factory);
-            return factory;
-        }
+        private const string OpcUa = "OPCUAComponent.dll";
+        private const string Siemens = "SiemensOPCUAComponent.dll";
 
         /// <summary>A stand-in server: Objects/Line holds two values and a Spindle object with one.</summary>
         private static StandInServer Server(string url)
@@ -54,40 +43,6 @@ namespace Garvavia.Tests
             return config;
         }
 
-        /// <summary>A connected terminal that gathers its messages and log lines.</summary>
-        private sealed class Run : IDisposable
-        {
-            private readonly ITerminal m_Terminal;
-            public readonly ConcurrentQueue<string> Messages = new ConcurrentQueue<string>();
-            public readonly ConcurrentQueue<string> Logs = new ConcurrentQueue<string>();
-
-            public Run(string plugin, DeviceConfig config)
-            {
-                m_Terminal = LoadPlugin(plugin).GetTerminal();
-                m_Terminal.MessageReceived += (sender, e) => Messages.Enqueue(e.Message);
-                m_Terminal.LogError += (sender, e) => Logs.Enqueue(e.Message);
-                Assert.True(m_Terminal.LoadSettings(config, false, 1));
-                Assert.True(m_Terminal.Connect());
-            }
-
-            public bool Responding => m_Terminal.isResponding();
-
-            /// <summary>Waits until every text has come as a message or a log line; returns the messages.</summary>
-            public string WaitFor(params string[] expected)
-            {
-                DateTime deadline = DateTime.Now.AddSeconds(20);
-                while (DateTime.Now < deadline && !expected.All((string.Concat(Messages) + string.Join("\n", Logs)).Contains))
-                    Thread.Sleep(50);
-                return string.Concat(Messages);
-            }
-
-            public void Dispose()
-            {
-                m_Terminal.Disconnect();
-                m_Terminal.JoinWait();
-            }
-        }
-
         [Fact]
         public void OpcUaTerminalReadsEnabledTagsAndLogsAnUnknownNode()
         {
@@ -103,9 +58,10 @@ namespace Garvavia.Tests
             config["Tag2"] = "ns=2;s=Line/Door";
             config["Start2"] = @"DOOR \Value";
 
-            using (var run = new Run(OpcUa, config))
+            using (var run = new PluginRun(OpcUa, config))
             {
-                string received = run.WaitFor("SPEED 12.5", "PROGRAM O1234", "Failed to read tag ID '2'");
+                run.Until(() => run.Logs.Any(l => l.StartsWith("Failed to read tag ID '2'")));
+                string received = run.WaitFor("SPEED 12.5", "PROGRAM O1234");
 
                 Assert.Contains("SPEED 12.5\r\n", received);
                 Assert.Contains("PROGRAM O1234\r\n", received);
@@ -134,7 +90,7 @@ namespace Garvavia.Tests
             config["PartCount"] = @"PARTS \Value";
             config["FeedRateEnable"] = "True";
 
-            using (var run = new Run(Siemens, config))
+            using (var run = new PluginRun(Siemens, config))
             {
                 // progStatus 1 is neither stopped (2, 4) nor done (3): the machine runs a cycle.
                 string received = run.WaitFor("CYCLE\r\n", "PARTS 17", "FR 800");
@@ -156,7 +112,7 @@ namespace Garvavia.Tests
         {
             Server("opc.tcp://localhost:4840/browse");
             DeviceConfig config = Machine("opc.tcp://localhost:4840/browse");
-            var control = (IConfigControl)LoadPlugin(plugin).GetConfigControl();
+            var control = (IConfigControl)PluginRun.Load(plugin).GetConfigControl();
             Assert.True(control.LoadConfiguration(config, false));
 
             string[] listed = null;
@@ -197,16 +153,17 @@ namespace Garvavia.Tests
             server.Password = "secret";
             DeviceConfig config = Machine(server.EndpointUrl);
             // The login is set through the plug-in's own settings view, which stores the password encoded.
-            IPluginFactory factory = LoadPlugin(plugin);
+            IPluginFactory factory = PluginRun.Load(plugin);
             Type security = factory.GetType().Assembly.GetTypes().Single(t => t.Name == "SecurityConfig");
             object login = Activator.CreateInstance(security, config);
             security.GetProperty("UserEnabled").SetValue(login, true);
             security.GetProperty("UserName").SetValue(login, "operator");
             security.GetProperty("Password").SetValue(login, "wrong");
 
-            using (var run = new Run(plugin, config))
+            using (var run = new PluginRun(plugin, config))
             {
-                string received = run.WaitFor("OPCOFF", "Bad User Name / Password");
+                string received = run.WaitFor("OPCOFF");
+                run.Until(() => run.Logs.Any(l => l.StartsWith("Bad User Name / Password.")));
 
                 Assert.Contains("OPCOFF\r\n", received);
                 Assert.Contains(run.Logs, l => l.StartsWith("Bad User Name / Password."));

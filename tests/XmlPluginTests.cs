@@ -13,17 +13,6 @@ namespace Garvavia.Tests
 {
     public class XmlPluginTests
     {
-        /// <summary>Loads the XML plug-in the way the service does, from the built plugin folder.</summary>
-        private static IPluginFactory LoadPlugin()
-        {
-            string folder = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(folder, "CNCService.sln")))
-                folder = Path.GetDirectoryName(folder.TrimEnd(Path.DirectorySeparatorChar));
-            IPluginFactory factory = PluginSystem.DynamicallyLoadPlugin(Path.Combine(folder, "out", "plugin", "XML", "XMLComponent.dll"));
-            Assert.NotNull(factory);
-            return factory;
-        }
-
         /// <summary>A machine reading a local file: an XPath 2 item and a plain path in the default namespace.</summary>
         private static DeviceConfig Machine(string address)
         {
@@ -43,30 +32,16 @@ namespace Garvavia.Tests
             return config;
         }
 
-        /// <summary>Connects a terminal and gathers its messages until all the expected texts have come.</summary>
-        private static string Poll(DeviceConfig config, params string[] expected)
-        {
-            ITerminal terminal = LoadPlugin().GetTerminal();
-            var messages = new ConcurrentQueue<string>();
-            terminal.MessageReceived += (sender, e) => messages.Enqueue(e.Message);
-            Assert.True(terminal.LoadSettings(config, false, 1));
-            Assert.True(terminal.Connect());
-            DateTime deadline = DateTime.Now.AddSeconds(20);
-            while (DateTime.Now < deadline && !expected.All(string.Concat(messages).Contains))
-                Thread.Sleep(50);
-            terminal.Disconnect();
-            terminal.JoinWait();
-            return string.Concat(messages);
-        }
-
         [Fact]
         public void PolledFileReportsBothXPathValues()
         {
-            Assert.Equal("XML", LoadPlugin().GetProtocolInformation().Name);
+            Assert.Equal("XML", PluginRun.Load("XMLComponent.dll").GetProtocolInformation().Name);
             string path = Path.Combine(TestFolders.New(), "status.xml");
             File.WriteAllText(path, "<machine xmlns=\"urn:garvavia:test\"><part>bracket</part><mode>AUTO</mode></machine>");
 
-            string received = Poll(Machine(path), "PART BRACKET", "MODE AUTO");
+            string received;
+            using (var run = new PluginRun("XMLComponent.dll", Machine(path)))
+                received = run.WaitFor("PART BRACKET", "MODE AUTO");
 
             Assert.Contains("PART BRACKET\r\n", received);
             Assert.Contains("MODE AUTO\r\n", received);
@@ -76,7 +51,9 @@ namespace Garvavia.Tests
         [Fact]
         public void MissingFileGivesTheLoadErrorState()
         {
-            string received = Poll(Machine(Path.Combine(TestFolders.New(), "missing.xml")), "XMLERR");
+            string received;
+            using (var run = new PluginRun("XMLComponent.dll", Machine(Path.Combine(TestFolders.New(), "missing.xml"))))
+                received = run.WaitFor("XMLERR");
 
             Assert.Contains("XMLERR\r\n", received);
             Assert.DoesNotContain("PART", received);
@@ -86,7 +63,7 @@ namespace Garvavia.Tests
         public void ConfigControlLoadsTheConfiguration()
         {
             DeviceConfig config = Machine("/tmp/status.xml");
-            var control = (IConfigControl)LoadPlugin().GetConfigControl();
+            var control = (IConfigControl)PluginRun.Load("XMLComponent.dll").GetConfigControl();
             using (var form = new Form())
             {
                 form.Controls.Add((Control)control);
