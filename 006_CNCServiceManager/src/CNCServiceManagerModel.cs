@@ -7,7 +7,6 @@ using Garvavia.CNCService.Plugins;
 using Garvavia.CNCService.Framework;
 using Garvavia.CNCService.Plugins.Standard_GUI;
 using Garvavia.Logging;
-using Garvavia.Security;
 using DeviceConfig = Garvavia.CNCService.Plugins.DeviceConfig;
 
 namespace CNCServiceManager
@@ -403,7 +402,7 @@ namespace CNCServiceManager
 		{
 			string invalidPluginMessage = string.Empty;
 			OnProgressChange("Searching for plugins...", 0, 0);
-			var paths = PluginSystem.FindPluginPaths(parentDirectoryOfPlugins, ref invalidPluginMessage);
+			var paths = PluginSystem.FindPluginPaths(parentDirectoryOfPlugins, out invalidPluginMessage);
 			// With no paths, "No plugins found" stays, and later load errors are appended after
 			// it.
 			if (paths.Count == 0)

@@ -67,7 +67,7 @@ namespace CNCServiceManager.GUIComponents
         /// </summary>
         private void SetIconSize(int size)
         {
-            ScaledIconDeviceItemDisplayer midSizedIconDisplayer = new ScaledIconDeviceItemDisplayer(this, size);
+            IDeviceListViewItemDisplay midSizedIconDisplayer = new ScaledIconDeviceItemDisplayer(this, size);
 
             midSizedIconDisplayer.Model = this.m_Model;
 

@@ -10,7 +10,6 @@ using Garvavia.CNCService.Framework;
 using Garvavia.CNCService.Plugins;
 using Garvavia.GUI;
 using Garvavia.Logging;
-using Garvavia.Security;
 
 
 namespace CNCServiceManager.GUIComponents
