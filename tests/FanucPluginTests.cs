@@ -1,13 +1,8 @@
 using System;
-using System.Collections.Concurrent;
-using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using FanucDLLWrap;
-using Garvavia.CNCService.Framework;
 using Garvavia.CNCService.Plugins;
-using Garvavia.CNCService.Plugins.Standard_GUI;
 using Xunit;
 
 namespace Garvavia.Tests
@@ -92,15 +87,11 @@ namespace Garvavia.Tests
         public void SettingsPageLoadsTheConfiguration()
         {
             DeviceConfig config = Machine(18196);
-            var control = (IConfigControl)PluginRun.Load("FanucFocasComponent.dll").GetConfigControl();
             using (var form = new Form())
             {
-                form.Controls.Add((Control)control);
-                form.Show();
-                Assert.True(control.LoadConfiguration(config, false));
-                Application.DoEvents();
-                Assert.Equal("127.0.0.1", ((Control)control).Controls.Find("FanucIPAddressTextBox", true).Single().Text);
-                Assert.Equal(18196m, ((NumericUpDown)((Control)control).Controls.Find("FanucPortNumericUpDown", true).Single()).Value);
+                Control page = PluginRun.ShowSettingsPage("FanucFocasComponent.dll", config, form);
+                Assert.Equal("127.0.0.1", page.Controls.Find("FanucIPAddressTextBox", true).Single().Text);
+                Assert.Equal(18196m, ((NumericUpDown)page.Controls.Find("FanucPortNumericUpDown", true).Single()).Value);
             }
         }
     }

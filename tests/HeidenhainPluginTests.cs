@@ -1,12 +1,7 @@
 using System;
-using System.Collections.Concurrent;
-using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
-using Garvavia.CNCService.Framework;
 using Garvavia.CNCService.Plugins;
-using Garvavia.CNCService.Plugins.Standard_GUI;
 using HeidenhainDNCLib;
 using Xunit;
 
@@ -103,17 +98,13 @@ namespace Garvavia.Tests
         {
             AddControl(new SimulatedControl());
             DeviceConfig config = Machine("TNC nobody configured");
-            var control = (IConfigControl)PluginRun.Load("HeidenhainRPCComponent.dll").GetConfigControl();
             using (var form = new Form())
             {
-                form.Controls.Add((Control)control);
-                form.Show();
-                Assert.True(control.LoadConfiguration(config, false));
-                Application.DoEvents();
-                Control nameBox = ((Control)control).Controls.Find("ConnectionNameTextBox", true).First();
+                Control page = PluginRun.ShowSettingsPage("HeidenhainRPCComponent.dll", config, form);
+                Control nameBox = page.Controls.Find("ConnectionNameTextBox", true).First();
                 Assert.Equal("TNC nobody configured", nameBox.Text);
 
-                ((Button)((Control)control).Controls.Find("BrowseButton", true).First()).PerformClick();
+                ((Button)page.Controls.Find("BrowseButton", true).First()).PerformClick();
                 Assert.True(SimulatedControl.All().ContainsKey(config["ConnectionName"]));
             }
         }

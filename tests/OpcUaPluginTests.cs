@@ -1,11 +1,7 @@
 using System;
-using System.Collections.Concurrent;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
-using Garvavia.CNCService.Framework;
 using Garvavia.CNCService.Plugins;
 using Garvavia.CNCService.Plugins.Standard_GUI;
 using Opc.Ua.StandIn;

@@ -3,8 +3,10 @@ using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
 using Garvavia.CNCService.Framework;
 using Garvavia.CNCService.Plugins;
+using Garvavia.CNCService.Plugins.Standard_GUI;
 using Xunit;
 
 // Mono's Windows Forms is not safe to drive from several threads at once, and many tests open
@@ -44,6 +46,17 @@ namespace Garvavia.Tests
             IPluginFactory factory = PluginSystem.DynamicallyLoadPlugin(path);
             Assert.NotNull(factory);
             return factory;
+        }
+
+        /// <summary>Shows the plug-in's settings page on the form with the device section loaded.</summary>
+        public static Control ShowSettingsPage(string plugin, DeviceConfig config, Form form, bool enterprise = false)
+        {
+            var page = (IConfigControl)Load(plugin).GetConfigControl();
+            form.Controls.Add((Control)page);
+            form.Show();
+            Assert.True(page.LoadConfiguration(config, enterprise));
+            Application.DoEvents();
+            return (Control)page;
         }
 
         public string Received => string.Concat(Messages);

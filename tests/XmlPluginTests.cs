@@ -1,12 +1,8 @@
 using System;
-using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
-using Garvavia.CNCService.Framework;
 using Garvavia.CNCService.Plugins;
-using Garvavia.CNCService.Plugins.Standard_GUI;
 using Xunit;
 
 namespace Garvavia.Tests
@@ -63,14 +59,10 @@ namespace Garvavia.Tests
         public void ConfigControlLoadsTheConfiguration()
         {
             DeviceConfig config = Machine("/tmp/status.xml");
-            var control = (IConfigControl)PluginRun.Load("XMLComponent.dll").GetConfigControl();
             using (var form = new Form())
             {
-                form.Controls.Add((Control)control);
-                form.Show();
-                Assert.True(control.LoadConfiguration(config, true));
-                Application.DoEvents();
-                var xpath = ((Control)control).Controls.Find("TagTextBox1", true).First();
+                Control page = PluginRun.ShowSettingsPage("XMLComponent.dll", config, form, true);
+                var xpath = page.Controls.Find("TagTextBox1", true).First();
                 Assert.Equal("upper-case(/ns1:machine/ns1:part)", xpath.Text);
             }
         }
