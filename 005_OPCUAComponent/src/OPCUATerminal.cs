@@ -331,7 +331,7 @@ namespace OPCUAComponent
             {
                 // Reached only when no exception was caught, or when a ServiceResultException
                 // matched no branch.
-                string newState = this.m_TagDeviceMachine.ChangeStateTo(MachineState.Cycle);
+                string newState = this.m_TagDeviceMachine.ChangeStateTo(MachineState.Response);
                 this.OnMessageReceived(newState);
                 this.m_LastNotification = DateTime.Now;
             }

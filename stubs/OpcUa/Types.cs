@@ -68,7 +68,6 @@ namespace Opc.Ua
 
     public enum NodeClass : uint
     {
-        Unspecified = 0,
         Object = 1,
         Variable = 2,
     }
@@ -76,8 +75,6 @@ namespace Opc.Ua
     public enum BrowseDirection
     {
         Forward,
-        Inverse,
-        Both,
     }
 
     public static class ObjectIds
@@ -172,8 +169,6 @@ namespace Opc.Ua
     /// </summary>
     public enum StatusCodes : uint
     {
-        [Description("The operation succeeded.")]
-        Good = 0,
         [Description("The request holds too many operations.")]
         BadTooManyOperations = 0x80100000,
         [Description("The server does not trust the certificate.")]

@@ -202,13 +202,13 @@ namespace HeidenhainRPCComponent
                 if (this.m_Machine != null)
                 {
                     this.m_Machine.Disconnect();
-                    Marshal.ReleaseComObject(this.m_Machine);
+                    if (Marshal.IsComObject(this.m_Machine)) Marshal.ReleaseComObject(this.m_Machine);
                     this.m_Machine = null;
                 }
 
                 if (this.m_Automatic != null)
                 {
-                    Marshal.ReleaseComObject(this.m_Automatic);
+                    if (Marshal.IsComObject(this.m_Automatic)) Marshal.ReleaseComObject(this.m_Automatic);
                     this.m_Automatic = null;
                 }
             }
@@ -364,13 +364,13 @@ namespace HeidenhainRPCComponent
                 if (this.m_Machine != null)
                 {
                     this.m_Machine.Disconnect();
-                    Marshal.ReleaseComObject(this.m_Machine);
+                    if (Marshal.IsComObject(this.m_Machine)) Marshal.ReleaseComObject(this.m_Machine);
                     this.m_Machine = null;
                 }
 
                 if (this.m_Automatic != null)
                 {
-                    Marshal.ReleaseComObject(this.m_Automatic);
+                    if (Marshal.IsComObject(this.m_Automatic)) Marshal.ReleaseComObject(this.m_Automatic);
                     this.m_Automatic = null;
                 }
             }

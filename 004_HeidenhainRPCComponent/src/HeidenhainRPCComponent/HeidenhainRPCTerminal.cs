@@ -303,7 +303,7 @@ namespace HeidenhainRPCComponent
             OnMessageReceived(message);
 
             // used for pushing back if authorization or a broken wire.
-            return (eCurrentState != MachineState.NoResponse && eCurrentState != MachineState.NoResponse && eCurrentState != MachineState.NoResponse);
+            return (eCurrentState != MachineState.NoResponse);
         }
         #endregion
 
