@@ -20,8 +20,15 @@ namespace Garvavia.Configuration
             catch (PlatformNotSupportedException)
             {
                 // Mono's file-based registry has no access control to read: reading both roots is the probe there.
-                try { Microsoft.Win32.Registry.CurrentUser.GetSubKeyNames(); Microsoft.Win32.Registry.LocalMachine.GetSubKeyNames(); }
-                catch (Exception) { return false; }
+                try
+                {
+                    Microsoft.Win32.Registry.CurrentUser.GetSubKeyNames();
+                    Microsoft.Win32.Registry.LocalMachine.GetSubKeyNames();
+                }
+                catch (Exception)
+                {
+                    return false;
+                }
             }
             catch (Exception)
             {

@@ -26,11 +26,12 @@ namespace Garvavia.GUI
         public CrossApplicationSignaller(string guid)
         {
             m_Guid = guid;
-            // A stable hash (string.GetHashCode differs between runtimes) into the dynamic port range.
+            // A stable hash (string.GetHashCode differs between runtimes) into 20000-29999, below the
+            // ports that Linux and Windows hand out to outgoing connections.
             uint hash = 2166136261;
             foreach (char c in guid.ToUpperInvariant())
                 hash = (hash ^ c) * 16777619;
-            m_Port = 49152 + (int)(hash % 16384);
+            m_Port = 20000 + (int)(hash % 10000);
         }
 
         /// <summary>
@@ -92,11 +93,10 @@ namespace Garvavia.GUI
                             BringToFront();
                     }
                 }
-                catch (IOException)
+                catch (Exception)
                 {
-                }
-                catch (SocketException)
-                {
+                    // A signal that could not be read, or a window that closed meanwhile: the next
+                    // signal is still answered.
                 }
             }
         }

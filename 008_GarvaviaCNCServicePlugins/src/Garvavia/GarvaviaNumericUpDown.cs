@@ -20,6 +20,8 @@ namespace Garvavia.GUI
         {
             string format = new string('0', (int)System.Math.Max(1u, m_DigitsDisplayed));
             if (DecimalPlaces > 0) format += "." + new string('0', DecimalPlaces);
+            // Marked as the control's own change, so it is not taken for a user edit.
+            ChangingText = true;
             Text = Value.ToString(format, CultureInfo.CurrentCulture);
         }
     }
