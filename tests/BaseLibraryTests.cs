@@ -79,6 +79,8 @@ namespace Garvavia.Tests
         public void AppendToPathVariableAddsAFolderOnce()
         {
             string folder = Path.Combine(TestFolders.New(), "plugin");
+            // Linux has no "Path" variable of its own (only PATH) until this code sets one.
+            System.Environment.SetEnvironmentVariable("Path", null);
             Garvavia.Configuration.Environment.AppendToPathVariable(folder);
             Garvavia.Configuration.Environment.AppendToPathVariable(folder);
             Assert.Single(Garvavia.Configuration.Environment.GetPathEntries().FindAll(e => e == folder));

@@ -49,12 +49,12 @@ namespace Garvavia.Tests
         }
 
         /// <summary>Shows the plug-in's settings page on the form with the device section loaded.</summary>
-        public static Control ShowSettingsPage(string plugin, DeviceConfig config, Form form, bool enterprise = false)
+        public static Control ShowSettingsPage(string plugin, DeviceConfig config, Form form)
         {
             var page = (IConfigControl)Load(plugin).GetConfigControl();
             form.Controls.Add((Control)page);
             form.Show();
-            Assert.True(page.LoadConfiguration(config, enterprise));
+            Assert.True(page.LoadConfiguration(config, false));
             Application.DoEvents();
             return (Control)page;
         }

@@ -163,18 +163,31 @@ namespace Garvavia.Tests
         }
 
         [Fact]
-        public void DncFailureReachesAHandlerAddedAfterStart()
+        public void TerminalTraceGoesToTheDevicesTraceLog()
         {
-            m_Listener.Stop();
+            // A Heidenhain device whose connection name reaches no control traces each failed connect.
+            WriteConfig("TraceLogEnabled=\"True\"\r\n[Mill 1]\r\nProtocol=\"Heidenhain\"\r\nConnectionName=\"nobody\"\r\n" +
+                        "PerMachineLoggingEnabled=\"True\"\r\nLogPath=\"" + Path.Combine(m_Folder, "Mill 1.log") + "\"\r\n");
+            StartService();
+
+            Assert.True(WaitFor(() => Read(Path.Combine(m_Folder, "Mill 1 - Trace.log")).Contains("No control answers to the connection name 'nobody'")));
+            Assert.True(StopService(), "a thread outlived OnStop");
+            Assert.DoesNotContain("Failed to log", Read(EventLog));
+        }
+
+        [Fact]
+        public void SentMessageReachesAHandlerAddedAfterStart()
+        {
             var dnc = new GarvaviaDNC(new List<IGarvaviaSocket> { new GarvaviaSocket() });
             dnc.Start();
-            var failures = new List<string>();
-            dnc.LogFailureSent += (sender, e) => { lock (failures) failures.Add(e.Message); };
+            var sent = new List<string>();
+            dnc.MessageSent += (sender, e) => { lock (sent) sent.Add(e.Message); };
             dnc.QueueMessageToSend(new GarvaviaDNCMessage { Message = "G0\r\n", GarvaviaIPAddress = "127.0.0.1", GarvaviaPortNumber = (uint)((IPEndPoint)m_Listener.LocalEndpoint).Port });
 
-            Assert.True(WaitFor(() => { lock (failures) return failures.Count > 0; }));
+            Assert.True(WaitFor(() => { lock (sent) return sent.Count > 0; }));
             dnc.Stop();
-            Assert.Contains("DNC send fail", failures[0]);
+            Assert.Equal("G0\r\n", sent[0]);
+            Assert.True(WaitFor(() => Received.Contains("G0\r\n")));
         }
 
         [Fact]

@@ -61,7 +61,7 @@ namespace Garvavia.Tests
             DeviceConfig config = Machine("/tmp/status.xml");
             using (var form = new Form())
             {
-                Control page = PluginRun.ShowSettingsPage("XMLComponent.dll", config, form, true);
+                Control page = PluginRun.ShowSettingsPage("XMLComponent.dll", config, form);
                 var xpath = page.Controls.Find("TagTextBox1", true).First();
                 Assert.Equal("upper-case(/ns1:machine/ns1:part)", xpath.Text);
             }
