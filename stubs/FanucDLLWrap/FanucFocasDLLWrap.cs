@@ -18,6 +18,7 @@ namespace FanucDLLWrap
         private const short HandleError = (short)HandleResult.ApiMemoryAllocationError;
 
         private static readonly Dictionary<ushort, string> s_Handles = new Dictionary<ushort, string>();
+        private static readonly Dictionary<ushort, string> s_Uploads = new Dictionary<ushort, string>();
         private static ushort s_LastHandle;
         private static int s_DefaultNode;
 
@@ -253,16 +254,41 @@ namespace FanucDLLWrap
         }
 
         /// <summary>The simulated machine stores no program texts, so no upload starts.</summary>
+        /// <summary>Starts reading program O(start), the machine's "text O(start)" line, ended by '%'.</summary>
         public static short cnc_upstart3(ushort handle, short type, int start, int end)
         {
             Dictionary<string, string> m;
             short result = Machine(handle, out m);
-            return result == Ok ? (short)HandleResult.FocasDataError : result;
+            if (result != Ok)
+                return result;
+            if (m.Text("text O" + start) == string.Empty)
+                return (short)HandleResult.FocasDataError;
+            lock (s_Uploads)
+                s_Uploads[handle] = m.Text("text O" + start) + "\n%";
+            return Ok;
         }
 
-        public static short cnc_upload3(ushort handle, ref int length, StringBuilder data) { return (short)HandleResult.FocasFunctionUnavailable; }
+        /// <summary>The next block of at most length characters; BufferTooSmall while more follows.</summary>
+        public static short cnc_upload3(ushort handle, ref int length, StringBuilder data)
+        {
+            string rest;
+            lock (s_Uploads)
+            {
+                if (!s_Uploads.TryGetValue(handle, out rest))
+                    return (short)HandleResult.FocasFunctionUnavailable;
+                length = Math.Min(length, rest.Length);
+                s_Uploads[handle] = rest.Substring(length);
+            }
+            data.Length = 0;
+            data.Append(rest, 0, length);
+            return rest.Length > length ? (short)HandleResult.BufferTooSmall : Ok;
+        }
 
-        public static short cnc_upend3(ushort handle) { return (short)HandleResult.FocasFunctionUnavailable; }
+        public static short cnc_upend3(ushort handle)
+        {
+            lock (s_Uploads)
+                return s_Uploads.Remove(handle) ? Ok : (short)HandleResult.FocasFunctionUnavailable;
+        }
 
         private static short ReadAlarm(ushort handle, ref short count, out int number, out short type, out short axis, out string text)
         {
