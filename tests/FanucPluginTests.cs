@@ -61,12 +61,13 @@ namespace Garvavia.Tests
         [Fact]
         public void MachineWithoutTheMacroOptionReportsPartCountFromItsParameter()
         {
-            SimulatedMachines.Set("127.0.0.1:18197", "run = 3", "aut = 1", "program = O1234", "parts = 5", "macros = off");
+            // 302 does not fit in the parameter's first byte.
+            SimulatedMachines.Set("127.0.0.1:18197", "run = 3", "aut = 1", "program = O1234", "parts = 302", "macros = off");
             using (var polling = new PluginRun("FanucFocasComponent.dll", Machine(18197)))
             {
                 string received = polling.WaitFor("CYCLE", "NAME", "PARTS");
                 Assert.Contains("NAME O1234\r\n", received);
-                Assert.Contains("PARTS 5\r\n", received);
+                Assert.Contains("PARTS 302\r\n", received);
                 Assert.DoesNotContain("PROGRAM", received);
             }
         }

@@ -81,6 +81,21 @@ namespace Garvavia.Tests
         }
 
         [Fact]
+        public void FirmwareBusyErrorMakesAnIdleControlUnavailable()
+        {
+            DeviceConfig config = Machine(AddControl(new SimulatedControl { ErrorNumber = 182, ErrorText = "Firmware busy" }));
+            config["EnableUnavailable"] = "True";
+            config["StartUnavailable"] = "BUSY";
+
+            using (var session = new PluginRun("HeidenhainRPCComponent.dll", config))
+            {
+                string received = session.WaitFor("BUSY\r\n");
+                Assert.StartsWith("BUSY\r\n", received);
+                Assert.DoesNotContain("IDLE", received);
+            }
+        }
+
+        [Fact]
         public void UnknownConnectionNameSendsNoStatus()
         {
             using (var session = new PluginRun("HeidenhainRPCComponent.dll", Machine("TNC nobody configured")))

@@ -84,20 +84,47 @@ namespace Garvavia.Tests
             config["StartAlarm"] = "ALARM";
             config["PartCountEnable"] = "True";
             config["PartCount"] = @"PARTS \Value";
-            config["FeedRateEnable"] = "True";
 
             using (var run = new PluginRun(Siemens, config))
             {
                 // progStatus 1 is neither stopped (2, 4) nor done (3): the machine runs a cycle.
-                string received = run.WaitFor("CYCLE\r\n", "PARTS 17", "FR 800");
+                string received = run.WaitFor("CYCLE\r\n", "PARTS 17");
                 Assert.StartsWith("CYCLE\r\n", received);
                 Assert.Contains("PARTS 17\r\n", received);
-                Assert.Contains("FR 800", received);
 
                 alarms.Value = new Opc.Ua.Variant(2);
                 received = run.WaitFor("ALARM");
                 Assert.Contains("CYCLE END\r\nALARM\r\n", received);
                 Assert.DoesNotContain("OPCERR", received);
+            }
+        }
+
+        [Fact]
+        public void SiemensFeedSpindleOverrideAndThresholdMessagesEachEndTheirLine()
+        {
+            StandInServer server = new StandInServer("opc.tcp://localhost:4840/feeds");
+            server.Add("i=85", "ns=2;s=/Channel/State/progStatus", "progStatus", 1);
+            server.Add("i=85", "ns=2;s=/Channel/State/actFeedRateIpo", "actFeedRateIpo", 800.0);
+            server.Add("i=85", "ns=2;s=/Nck/Spindle/actSpeed", "actSpeed", 8000.0);
+            server.Add("i=85", "ns=2;s=/Nck/Spindle/driveLoad[1]", "driveLoad", 40.0);
+            server.Add("i=85", "ns=2;s=/Nck/Spindle/speedOvr[1]", "speedOvr", 80.0);
+            server.Add("i=85", "ns=2;s=/Nck/MachineAxis/feedRateOvr", "feedRateOvr", 90.0);
+            server.Add("i=85", "ns=2;s=Axis/Load", "Load", 30.0);
+            StandInServer.Register(server);
+            DeviceConfig config = Machine(server.EndpointUrl);
+            config["StartCycle"] = "CYCLE";
+            foreach (string item in new[] { "FeedRate", "Spindle", "SpindleLoad", "SpindleOverride", "FeedRateOverride" })
+                config[item + "Enable"] = "True";
+            config["ThresholdTagEnable1"] = "True";
+            config["ThresholdTag1"] = "ns=2;s=Axis/Load";
+            config["ThresholdOutput1"] = @"AXLOAD \Value";
+
+            using (var run = new PluginRun(Siemens, config))
+            {
+                string received = run.WaitFor("FR 800", "SD 8000", "SL 40", "SOS 80", "FOS 90", "AXLOAD 30");
+                foreach (string line in new[] { "FR 800", "SD 8000", "SL 40", "SOS 80", "FOS 90", "AXLOAD 30" })
+                    Assert.Contains("\r\n" + line + "\r\n", received);
+                Assert.All(run.Messages, message => Assert.EndsWith("\r\n", message));
             }
         }
 

@@ -85,6 +85,21 @@ namespace Garvavia.Tests
         }
 
         [Fact]
+        public void SpindleOverrideRoundsUpOnlyPastAMultipleOfTen()
+        {
+            var machine = new GarvaviaStyleSpindleOverrideStateMachine(@"SOS \Value", "SOE");
+            // Ten samples fill the window; the eleventh speaks. Actual equal to commanded is 100 %.
+            for (int sample = 0; sample < 10; sample++)
+                Assert.Equal(string.Empty, machine.SetValues(1000, 1000));
+            Assert.Equal("SOE\r\n", machine.SetValues(1000, 1000));
+
+            // A new commanded speed starts the window again: 87 % reads as 90 %.
+            for (int sample = 0; sample < 10; sample++)
+                machine.SetValues(2000, 1740);
+            Assert.Equal("SOS 90\r\n", machine.SetValues(2000, 1740));
+        }
+
+        [Fact]
         public void MachineStateTextRoundTrips()
         {
             foreach (MachineState state in System.Enum.GetValues(typeof(MachineState)).Cast<MachineState>()

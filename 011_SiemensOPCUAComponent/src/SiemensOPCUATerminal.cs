@@ -288,7 +288,8 @@ namespace SiemensOPCUAComponent
             }
 
             string message = m_StateMachine.SpindleLoadState.ChangeStateTo(result.Result);
-            OnMessageReceived(message);
+            if (message != string.Empty)
+                OnMessageReceived("{0}\r\n", message);
         }
 
         private void ProcessSpindleOutput()
@@ -307,7 +308,8 @@ namespace SiemensOPCUAComponent
             }
 
             string message = m_StateMachine.SpindleState.ChangeStateTo((double)result.Result);
-            OnMessageReceived(message);
+            if (message != string.Empty)
+                OnMessageReceived("{0}\r\n", message);
         }
 
         private void ProcessFeedRateOutput()
@@ -326,7 +328,8 @@ namespace SiemensOPCUAComponent
             }
 
             string message = m_StateMachine.FeedRateState.ChangeStateTo((double)result.Result);
-            OnMessageReceived(message);
+            if (message != string.Empty)
+                OnMessageReceived("{0}\r\n", message);
         }
 
         private void ProcessSpindleOverride()
@@ -345,7 +348,8 @@ namespace SiemensOPCUAComponent
             }
 
             string message = m_StateMachine.SpindleOverrideState.ChangeStateTo((short)spindleResult.Result);
-            OnMessageReceived(message);
+            if (message != string.Empty)
+                OnMessageReceived("{0}\r\n", message);
         }
 
         private void ProcessFeedRateOverride()
@@ -364,7 +368,8 @@ namespace SiemensOPCUAComponent
             }
 
             string message = m_StateMachine.FeedRateOverrideState.ChangeStateTo((short)feedResult.Result);
-            OnMessageReceived(message);
+            if (message != string.Empty)
+                OnMessageReceived("{0}\r\n", message);
         }
 
         private void ProcessPartCount()
@@ -436,7 +441,8 @@ namespace SiemensOPCUAComponent
                 }
 
                 string message = m_ThresholdStateMachines[index].ChangeStateTo(result.Result);
-                OnMessageReceived(message);
+                if (message != string.Empty)
+                    OnMessageReceived("{0}\r\n", message);
             }
         }
 

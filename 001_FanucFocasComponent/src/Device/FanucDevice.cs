@@ -732,8 +732,8 @@ namespace FanucFocasComponent.Device
                     result.ErrorType = RequestErrorType.OtherError;
                     return result;
                 }
-                // Only the first byte is returned, so values from 0 to 255 are all it can hold.
-                result.Value = dataBlock.cdatas[0];
+                // The part count parameter is a 4-byte value at the start of the data block.
+                result.Value = BitConverter.ToInt32(dataBlock.cdatas, 0);
                 return result;
             }
             // Else, request the part count through the macro variable

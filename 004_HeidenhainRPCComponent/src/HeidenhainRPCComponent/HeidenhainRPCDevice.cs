@@ -526,8 +526,8 @@ namespace HeidenhainRPCComponent
         }
 
         /// <summary>
-        /// Reads the first error and logs it, but assigns no cache fields, so
-        /// m_LastAlarmNumberValid stays as it was.
+        /// Reads the first error, logs it and keeps its number and text; a number that cannot be
+        /// read leaves m_LastAlarmNumberValid as it was.
         /// </summary>
         private void UpdateLastAlarmInformation()
         {
@@ -553,6 +553,9 @@ namespace HeidenhainRPCComponent
                 this.m_ParentTerminal.OnLogTrace("Error Class {0}", ErrorClass);
                 this.m_ParentTerminal.OnLogTrace("Error Desc {0}", ErrorDesc);
                 this.m_ParentTerminal.OnLogTrace("Error channel {0}", ErrorSourceName);
+                this.m_LastAlarmNumber = Convert.ToInt32(ErrorNo);
+                this.m_LastAlarmMessage = Convert.ToString(ErrorDesc);
+                this.m_LastAlarmNumberValid = true;
             }
             catch (Exception ex)
             {

@@ -129,10 +129,9 @@ namespace Garvavia.CNCService.Plugins.State_Machines {
 
         private static double CalculatePercentage(double baseline, double newValue) {
             double percentage1 = (newValue / baseline) * 100;
-            // Always moves up to the next multiple of 10, even when the value is already one. For
-            // example, 87 becomes 90, but 100 becomes 110 and 95.5 becomes 100. A zero baseline
-            // gives infinity or NaN.
-            double percentage2 = (10 - (percentage1 % 10)) + percentage1;
+            // Moves up to the next multiple of 10 unless the value is already one. For example, 87
+            // becomes 90, 100 stays 100 and 95.5 becomes 100. A zero baseline gives infinity or NaN.
+            double percentage2 = percentage1 % 10 == 0 ? percentage1 : (10 - (percentage1 % 10)) + percentage1;
             return percentage2;
         }
 
