@@ -229,6 +229,46 @@ namespace Garvavia.Tests
         }
 
         [Fact]
+        public void EditingTheSecondDeviceShownLeavesTheFirstAsItWas()
+        {
+            string path = Path.Combine(TestFolders.New(), "config.ini");
+            File.WriteAllText(path, "[Mill 1]\nProtocol=\"XML\"\nGarvaviaAddress=\"127.0.0.1\"\nGarvaviaPort=\"11001\"\nAddress=\"/data/mill.xml\"\n" +
+                "[Lathe 2]\nProtocol=\"XML\"\nGarvaviaAddress=\"127.0.0.1\"\nGarvaviaPort=\"11001\"\nAddress=\"/data/lathe.xml\"\n");
+            OnUiThread(() =>
+            {
+                // The panel and its model joined as MainForm joins them, with the built plug-ins.
+                var config = new CNCServiceConfiguration(path);
+                var model = new CNCServiceManagerModel(ref config);
+                model.LoadAllPluginsInSubDirectories(PluginRun.OutFolder);
+                model.BuildDeviceEntryCollection();
+                using (var form = new Form())
+                {
+                    var panel = new DeviceInformationControl { Name = "DeviceInformationControl" };
+                    form.Controls.Add(panel);
+                    form.Show();
+                    panel.SetModel(ref model);
+                    foreach (DeviceEntry device in model.DevicesInConfiguration)
+                    {
+                        model.CurrentDeviceSelection = device;
+                        panel.Bind(device);
+                        Application.DoEvents();
+                    }
+
+                    panel.Controls.Find("MachineNameTextBox", true).Single().Text = "Lathe 3";
+                    ((NumericUpDown)panel.Controls.Find("GarvaviaPortNumericUpDown", true).Single()).Value = 11002;
+                    panel.Controls.Find("XML", true).Single().Controls.Find("MachineURLTextBox", true).Single().Text = "/data/lathe3.xml";
+                    Application.DoEvents();
+                    Assert.True(model.SaveConfiguration());
+                }
+            });
+
+            var saved = new CNCServiceConfiguration(path).Machines;
+            Assert.Equal(new[] { "Mill 1", "Lathe 3" }, saved.Select(device => device.DeviceName));
+            Assert.Equal(new[] { "11001", "11002" }, saved.Select(device => device["GarvaviaPort"]));
+            Assert.Equal(new[] { "/data/mill.xml", "/data/lathe3.xml" }, saved.Select(device => device["Address"]));
+        }
+
+        [Fact]
         public void TheThirdDeviceIsLockedDisabledUnderTheLicenceLimit()
         {
             OnUiThread(() =>

@@ -34,14 +34,23 @@ namespace Garvavia.Tests
             Assert.True(m_Terminal.Connect());
         }
 
+        /// <summary>The built out/ folder: the programs, and the plug-ins under its plugin/ folder.</summary>
+        public static string OutFolder
+        {
+            get
+            {
+                string folder = AppDomain.CurrentDomain.BaseDirectory;
+                while (!File.Exists(Path.Combine(folder, "CNCService.sln")))
+                    folder = Path.GetDirectoryName(folder.TrimEnd(Path.DirectorySeparatorChar));
+                return Path.Combine(folder, "out");
+            }
+        }
+
         /// <summary>Finds the plug-in file (e.g. "XMLComponent.dll") with PluginSystem and loads it.</summary>
         public static IPluginFactory Load(string plugin)
         {
-            string folder = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(folder, "CNCService.sln")))
-                folder = Path.GetDirectoryName(folder.TrimEnd(Path.DirectorySeparatorChar));
             string error;
-            string path = PluginSystem.FindPluginPaths(Path.Combine(folder, "out"), out error)
+            string path = PluginSystem.FindPluginPaths(OutFolder, out error)
                 .First(p => Path.GetFileName(p) == plugin);
             IPluginFactory factory = PluginSystem.DynamicallyLoadPlugin(path);
             Assert.NotNull(factory);

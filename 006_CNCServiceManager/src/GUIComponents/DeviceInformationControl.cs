@@ -291,6 +291,25 @@ namespace CNCServiceManager.GUIComponents
         }
 
         /// <summary>
+        /// Stops every binding on the control and its children, the plug-in pages included, from
+        /// writing into the entry it was bound to. Mono's DataBindings.Clear removes a binding from
+        /// the collection but leaves it attached, where it would go on writing the control's next
+        /// values into its old entry; Bind and each page's LoadConfiguration add new bindings.
+        /// </summary>
+        static void StopWritingBack(Control control)
+        {
+            foreach (Binding binding in control.DataBindings)
+            {
+                binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+            }
+
+            foreach (Control child in control.Controls)
+            {
+                StopWritingBack(child);
+            }
+        }
+
+        /// <summary>
         /// Binds a machine's configuration entry to this control.
         /// </summary>
         /// <param name="item">item to bind</param>
@@ -303,6 +322,7 @@ namespace CNCServiceManager.GUIComponents
             m_EventsFire = false;
             m_ProtocolChangeEventFiresFlag = false;
 
+            StopWritingBack(this);
             // Bindings must be cleared before new ones are added, because WinForms throws when a
             // second binding targets the same control property.
             ClearBindings();
