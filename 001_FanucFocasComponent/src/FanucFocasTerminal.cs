@@ -1230,9 +1230,9 @@ namespace FanucFocasComponent
             int toleranceValue = (5 * axisPositionList.Count) * (5 * axisPositionList.Count);
             this.OnLogTrace(string.Format("Axis Delta Comparater: '{0}'", toleranceValue.ToString()));
 
-            // The result is Paused if both feed and spindle are at most 5 on the second sample, or
-            // if the axes moved no more than the tolerance. Otherwise it is Cycling.
-            if ((feedSpindlePair.Item1 <= 5 && feedSpindlePair.Item2 <= 5) || axisDelta <= toleranceValue)
+            // The result is Paused if both feed and spindle are at most 5 on the second sample, and
+            // the axes moved no more than the tolerance. Otherwise it is Cycling.
+            if (feedSpindlePair.Item1 <= 5 && feedSpindlePair.Item2 <= 5 && axisDelta <= toleranceValue)
                 return MachineState.Paused;
             else
                 return MachineState.Cycle;
@@ -1580,7 +1580,7 @@ namespace FanucFocasComponent
 
         private void ProcessToolOffsetDiameter()
         {
-            if (!m_StateMachine.ToolNumberState.Enabled)
+            if (!m_StateMachine.ToolOffsetDiameterState.Enabled)
                 return;
             if (!m_MacroOptionAvailable)
                 return;
@@ -1596,7 +1596,7 @@ namespace FanucFocasComponent
 
         private void ProcessToolOffsetLength()
         {
-            if (!m_StateMachine.ToolNumberState.Enabled)
+            if (!m_StateMachine.ToolOffsetLengthState.Enabled)
                 return;
             if (!m_MacroOptionAvailable)
                 return;
