@@ -175,62 +175,62 @@ namespace FanucFocasComponent.GUIComponents
 
             this.PMCEnableCheckBox10.Checked = this.PMCAddressTypeComboBox10.Enabled = this.PMCBitComboBox10.Enabled = this.PMCAddressNumericUpDown10.Enabled = this.PMCHighTextBox10.Enabled = this.PMCLowTextBox10.Enabled = config.PMCEnable10;
 
-            // With OnPropertyChanged, these bindings also write back. Any change to an editor's
-            // Enabled, not only one coming from the switch, is pushed into PMCEnableN.
-            this.PMCAddressTypeComboBox1.DataBindings.Add("Enabled", config, "PMCEnable1", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCAddressTypeComboBox2.DataBindings.Add("Enabled", config, "PMCEnable2", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCAddressTypeComboBox3.DataBindings.Add("Enabled", config, "PMCEnable3", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCAddressTypeComboBox4.DataBindings.Add("Enabled", config, "PMCEnable4", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCAddressTypeComboBox5.DataBindings.Add("Enabled", config, "PMCEnable5", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCAddressTypeComboBox6.DataBindings.Add("Enabled", config, "PMCEnable6", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCAddressTypeComboBox7.DataBindings.Add("Enabled", config, "PMCEnable7", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCAddressTypeComboBox8.DataBindings.Add("Enabled", config, "PMCEnable8", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCAddressTypeComboBox9.DataBindings.Add("Enabled", config, "PMCEnable9", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCAddressTypeComboBox10.DataBindings.Add("Enabled", config, "PMCEnable10", true, DataSourceUpdateMode.OnPropertyChanged);
+            // These bindings only read. An editor's Enabled follows PMCEnableN and never writes
+            // back into it.
+            this.PMCAddressTypeComboBox1.DataBindings.Add("Enabled", config, "PMCEnable1", true, DataSourceUpdateMode.Never);
+            this.PMCAddressTypeComboBox2.DataBindings.Add("Enabled", config, "PMCEnable2", true, DataSourceUpdateMode.Never);
+            this.PMCAddressTypeComboBox3.DataBindings.Add("Enabled", config, "PMCEnable3", true, DataSourceUpdateMode.Never);
+            this.PMCAddressTypeComboBox4.DataBindings.Add("Enabled", config, "PMCEnable4", true, DataSourceUpdateMode.Never);
+            this.PMCAddressTypeComboBox5.DataBindings.Add("Enabled", config, "PMCEnable5", true, DataSourceUpdateMode.Never);
+            this.PMCAddressTypeComboBox6.DataBindings.Add("Enabled", config, "PMCEnable6", true, DataSourceUpdateMode.Never);
+            this.PMCAddressTypeComboBox7.DataBindings.Add("Enabled", config, "PMCEnable7", true, DataSourceUpdateMode.Never);
+            this.PMCAddressTypeComboBox8.DataBindings.Add("Enabled", config, "PMCEnable8", true, DataSourceUpdateMode.Never);
+            this.PMCAddressTypeComboBox9.DataBindings.Add("Enabled", config, "PMCEnable9", true, DataSourceUpdateMode.Never);
+            this.PMCAddressTypeComboBox10.DataBindings.Add("Enabled", config, "PMCEnable10", true, DataSourceUpdateMode.Never);
 
-            this.PMCBitComboBox1.DataBindings.Add("Enabled", config, "PMCEnable1", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCBitComboBox2.DataBindings.Add("Enabled", config, "PMCEnable2", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCBitComboBox3.DataBindings.Add("Enabled", config, "PMCEnable3", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCBitComboBox4.DataBindings.Add("Enabled", config, "PMCEnable4", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCBitComboBox5.DataBindings.Add("Enabled", config, "PMCEnable5", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCBitComboBox6.DataBindings.Add("Enabled", config, "PMCEnable6", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCBitComboBox7.DataBindings.Add("Enabled", config, "PMCEnable7", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCBitComboBox8.DataBindings.Add("Enabled", config, "PMCEnable8", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCBitComboBox9.DataBindings.Add("Enabled", config, "PMCEnable9", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCBitComboBox10.DataBindings.Add("Enabled", config, "PMCEnable10", true, DataSourceUpdateMode.OnPropertyChanged);
+            this.PMCBitComboBox1.DataBindings.Add("Enabled", config, "PMCEnable1", true, DataSourceUpdateMode.Never);
+            this.PMCBitComboBox2.DataBindings.Add("Enabled", config, "PMCEnable2", true, DataSourceUpdateMode.Never);
+            this.PMCBitComboBox3.DataBindings.Add("Enabled", config, "PMCEnable3", true, DataSourceUpdateMode.Never);
+            this.PMCBitComboBox4.DataBindings.Add("Enabled", config, "PMCEnable4", true, DataSourceUpdateMode.Never);
+            this.PMCBitComboBox5.DataBindings.Add("Enabled", config, "PMCEnable5", true, DataSourceUpdateMode.Never);
+            this.PMCBitComboBox6.DataBindings.Add("Enabled", config, "PMCEnable6", true, DataSourceUpdateMode.Never);
+            this.PMCBitComboBox7.DataBindings.Add("Enabled", config, "PMCEnable7", true, DataSourceUpdateMode.Never);
+            this.PMCBitComboBox8.DataBindings.Add("Enabled", config, "PMCEnable8", true, DataSourceUpdateMode.Never);
+            this.PMCBitComboBox9.DataBindings.Add("Enabled", config, "PMCEnable9", true, DataSourceUpdateMode.Never);
+            this.PMCBitComboBox10.DataBindings.Add("Enabled", config, "PMCEnable10", true, DataSourceUpdateMode.Never);
 
-            this.PMCAddressNumericUpDown1.DataBindings.Add("Enabled", config, "PMCEnable1", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCAddressNumericUpDown2.DataBindings.Add("Enabled", config, "PMCEnable2", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCAddressNumericUpDown3.DataBindings.Add("Enabled", config, "PMCEnable3", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCAddressNumericUpDown4.DataBindings.Add("Enabled", config, "PMCEnable4", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCAddressNumericUpDown5.DataBindings.Add("Enabled", config, "PMCEnable5", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCAddressNumericUpDown6.DataBindings.Add("Enabled", config, "PMCEnable6", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCAddressNumericUpDown7.DataBindings.Add("Enabled", config, "PMCEnable7", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCAddressNumericUpDown8.DataBindings.Add("Enabled", config, "PMCEnable8", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCAddressNumericUpDown9.DataBindings.Add("Enabled", config, "PMCEnable9", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCAddressNumericUpDown10.DataBindings.Add("Enabled", config, "PMCEnable10", true, DataSourceUpdateMode.OnPropertyChanged);
+            this.PMCAddressNumericUpDown1.DataBindings.Add("Enabled", config, "PMCEnable1", true, DataSourceUpdateMode.Never);
+            this.PMCAddressNumericUpDown2.DataBindings.Add("Enabled", config, "PMCEnable2", true, DataSourceUpdateMode.Never);
+            this.PMCAddressNumericUpDown3.DataBindings.Add("Enabled", config, "PMCEnable3", true, DataSourceUpdateMode.Never);
+            this.PMCAddressNumericUpDown4.DataBindings.Add("Enabled", config, "PMCEnable4", true, DataSourceUpdateMode.Never);
+            this.PMCAddressNumericUpDown5.DataBindings.Add("Enabled", config, "PMCEnable5", true, DataSourceUpdateMode.Never);
+            this.PMCAddressNumericUpDown6.DataBindings.Add("Enabled", config, "PMCEnable6", true, DataSourceUpdateMode.Never);
+            this.PMCAddressNumericUpDown7.DataBindings.Add("Enabled", config, "PMCEnable7", true, DataSourceUpdateMode.Never);
+            this.PMCAddressNumericUpDown8.DataBindings.Add("Enabled", config, "PMCEnable8", true, DataSourceUpdateMode.Never);
+            this.PMCAddressNumericUpDown9.DataBindings.Add("Enabled", config, "PMCEnable9", true, DataSourceUpdateMode.Never);
+            this.PMCAddressNumericUpDown10.DataBindings.Add("Enabled", config, "PMCEnable10", true, DataSourceUpdateMode.Never);
 
-            this.PMCHighTextBox1.DataBindings.Add("Enabled", config, "PMCEnable1", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCHighTextBox2.DataBindings.Add("Enabled", config, "PMCEnable2", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCHighTextBox3.DataBindings.Add("Enabled", config, "PMCEnable3", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCHighTextBox4.DataBindings.Add("Enabled", config, "PMCEnable4", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCHighTextBox5.DataBindings.Add("Enabled", config, "PMCEnable5", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCHighTextBox6.DataBindings.Add("Enabled", config, "PMCEnable6", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCHighTextBox7.DataBindings.Add("Enabled", config, "PMCEnable7", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCHighTextBox8.DataBindings.Add("Enabled", config, "PMCEnable8", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCHighTextBox9.DataBindings.Add("Enabled", config, "PMCEnable9", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCHighTextBox10.DataBindings.Add("Enabled", config, "PMCEnable10", true, DataSourceUpdateMode.OnPropertyChanged);
+            this.PMCHighTextBox1.DataBindings.Add("Enabled", config, "PMCEnable1", true, DataSourceUpdateMode.Never);
+            this.PMCHighTextBox2.DataBindings.Add("Enabled", config, "PMCEnable2", true, DataSourceUpdateMode.Never);
+            this.PMCHighTextBox3.DataBindings.Add("Enabled", config, "PMCEnable3", true, DataSourceUpdateMode.Never);
+            this.PMCHighTextBox4.DataBindings.Add("Enabled", config, "PMCEnable4", true, DataSourceUpdateMode.Never);
+            this.PMCHighTextBox5.DataBindings.Add("Enabled", config, "PMCEnable5", true, DataSourceUpdateMode.Never);
+            this.PMCHighTextBox6.DataBindings.Add("Enabled", config, "PMCEnable6", true, DataSourceUpdateMode.Never);
+            this.PMCHighTextBox7.DataBindings.Add("Enabled", config, "PMCEnable7", true, DataSourceUpdateMode.Never);
+            this.PMCHighTextBox8.DataBindings.Add("Enabled", config, "PMCEnable8", true, DataSourceUpdateMode.Never);
+            this.PMCHighTextBox9.DataBindings.Add("Enabled", config, "PMCEnable9", true, DataSourceUpdateMode.Never);
+            this.PMCHighTextBox10.DataBindings.Add("Enabled", config, "PMCEnable10", true, DataSourceUpdateMode.Never);
 
-            this.PMCLowTextBox1.DataBindings.Add("Enabled", config, "PMCEnable1", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCLowTextBox2.DataBindings.Add("Enabled", config, "PMCEnable2", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCLowTextBox3.DataBindings.Add("Enabled", config, "PMCEnable3", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCLowTextBox4.DataBindings.Add("Enabled", config, "PMCEnable4", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCLowTextBox5.DataBindings.Add("Enabled", config, "PMCEnable5", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCLowTextBox6.DataBindings.Add("Enabled", config, "PMCEnable6", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCLowTextBox7.DataBindings.Add("Enabled", config, "PMCEnable7", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCLowTextBox8.DataBindings.Add("Enabled", config, "PMCEnable8", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCLowTextBox9.DataBindings.Add("Enabled", config, "PMCEnable9", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.PMCLowTextBox10.DataBindings.Add("Enabled", config, "PMCEnable10", true, DataSourceUpdateMode.OnPropertyChanged);
+            this.PMCLowTextBox1.DataBindings.Add("Enabled", config, "PMCEnable1", true, DataSourceUpdateMode.Never);
+            this.PMCLowTextBox2.DataBindings.Add("Enabled", config, "PMCEnable2", true, DataSourceUpdateMode.Never);
+            this.PMCLowTextBox3.DataBindings.Add("Enabled", config, "PMCEnable3", true, DataSourceUpdateMode.Never);
+            this.PMCLowTextBox4.DataBindings.Add("Enabled", config, "PMCEnable4", true, DataSourceUpdateMode.Never);
+            this.PMCLowTextBox5.DataBindings.Add("Enabled", config, "PMCEnable5", true, DataSourceUpdateMode.Never);
+            this.PMCLowTextBox6.DataBindings.Add("Enabled", config, "PMCEnable6", true, DataSourceUpdateMode.Never);
+            this.PMCLowTextBox7.DataBindings.Add("Enabled", config, "PMCEnable7", true, DataSourceUpdateMode.Never);
+            this.PMCLowTextBox8.DataBindings.Add("Enabled", config, "PMCEnable8", true, DataSourceUpdateMode.Never);
+            this.PMCLowTextBox9.DataBindings.Add("Enabled", config, "PMCEnable9", true, DataSourceUpdateMode.Never);
+            this.PMCLowTextBox10.DataBindings.Add("Enabled", config, "PMCEnable10", true, DataSourceUpdateMode.Never);
 
         }
 
@@ -415,7 +415,7 @@ namespace FanucFocasComponent.GUIComponents
         }
 
         /// <summary>
-        /// Shared by all address boxes and by PMCEnableCheckBox1.CheckedChanged.
+        /// Shared by all address boxes and by every enable switch's CheckedChanged.
         /// </summary>
         private void Any_ValueChanged(object sender, EventArgs e)
         {
@@ -728,6 +728,7 @@ namespace FanucFocasComponent.GUIComponents
             this.PMCEnableCheckBox10.TabIndex = 59;
             this.PMCEnableCheckBox10.Text = "10th PMC";
             this.PMCEnableCheckBox10.UseVisualStyleBackColor = true;
+            this.PMCEnableCheckBox10.CheckedChanged += new System.EventHandler(this.Any_ValueChanged);
             // 
             // PMCEnableCheckBox9
             // 
@@ -740,6 +741,7 @@ namespace FanucFocasComponent.GUIComponents
             this.PMCEnableCheckBox9.TabIndex = 53;
             this.PMCEnableCheckBox9.Text = "9th PMC";
             this.PMCEnableCheckBox9.UseVisualStyleBackColor = true;
+            this.PMCEnableCheckBox9.CheckedChanged += new System.EventHandler(this.Any_ValueChanged);
             // 
             // PMCEnableCheckBox8
             // 
@@ -752,6 +754,7 @@ namespace FanucFocasComponent.GUIComponents
             this.PMCEnableCheckBox8.TabIndex = 47;
             this.PMCEnableCheckBox8.Text = "8th PMC";
             this.PMCEnableCheckBox8.UseVisualStyleBackColor = true;
+            this.PMCEnableCheckBox8.CheckedChanged += new System.EventHandler(this.Any_ValueChanged);
             // 
             // PMCEnableCheckBox7
             // 
@@ -764,6 +767,7 @@ namespace FanucFocasComponent.GUIComponents
             this.PMCEnableCheckBox7.TabIndex = 41;
             this.PMCEnableCheckBox7.Text = "7th PMC";
             this.PMCEnableCheckBox7.UseVisualStyleBackColor = true;
+            this.PMCEnableCheckBox7.CheckedChanged += new System.EventHandler(this.Any_ValueChanged);
             // 
             // PMCEnableCheckBox6
             // 
@@ -776,6 +780,7 @@ namespace FanucFocasComponent.GUIComponents
             this.PMCEnableCheckBox6.TabIndex = 35;
             this.PMCEnableCheckBox6.Text = "6th PMC";
             this.PMCEnableCheckBox6.UseVisualStyleBackColor = true;
+            this.PMCEnableCheckBox6.CheckedChanged += new System.EventHandler(this.Any_ValueChanged);
             // 
             // PMCEnableCheckBox5
             // 
@@ -788,6 +793,7 @@ namespace FanucFocasComponent.GUIComponents
             this.PMCEnableCheckBox5.TabIndex = 29;
             this.PMCEnableCheckBox5.Text = "5th PMC";
             this.PMCEnableCheckBox5.UseVisualStyleBackColor = true;
+            this.PMCEnableCheckBox5.CheckedChanged += new System.EventHandler(this.Any_ValueChanged);
             // 
             // PMCEnableCheckBox4
             // 
@@ -800,6 +806,7 @@ namespace FanucFocasComponent.GUIComponents
             this.PMCEnableCheckBox4.TabIndex = 23;
             this.PMCEnableCheckBox4.Text = "4th PMC";
             this.PMCEnableCheckBox4.UseVisualStyleBackColor = true;
+            this.PMCEnableCheckBox4.CheckedChanged += new System.EventHandler(this.Any_ValueChanged);
             // 
             // PMCEnableCheckBox3
             // 
@@ -812,6 +819,7 @@ namespace FanucFocasComponent.GUIComponents
             this.PMCEnableCheckBox3.TabIndex = 17;
             this.PMCEnableCheckBox3.Text = "3rd PMC";
             this.PMCEnableCheckBox3.UseVisualStyleBackColor = true;
+            this.PMCEnableCheckBox3.CheckedChanged += new System.EventHandler(this.Any_ValueChanged);
             // 
             // PMCEnableCheckBox2
             // 
@@ -824,6 +832,7 @@ namespace FanucFocasComponent.GUIComponents
             this.PMCEnableCheckBox2.TabIndex = 11;
             this.PMCEnableCheckBox2.Text = "2nd PMC";
             this.PMCEnableCheckBox2.UseVisualStyleBackColor = true;
+            this.PMCEnableCheckBox2.CheckedChanged += new System.EventHandler(this.Any_ValueChanged);
             // 
             // PMCBitComboBox10
             // 
