@@ -78,7 +78,7 @@ namespace HeidenhainRPCComponent
         /// Keys of this device's own settings that StripConfiguration carries over, alongside the
         /// keys each section lists.
         /// </summary>
-        private static readonly List<string> EntriesToSave = new List<string> { "Address", "Port" };
+        private static readonly List<string> EntriesToSave = new List<string> { "ConnectionName", "Port" };
 
         /// <summary>
         /// Builds a new DeviceConfig holding only the header fields copied below and the listed
