@@ -66,6 +66,13 @@ namespace Opc.Ua.Client
             continuationPoint = null;
         }
 
+        /// <summary>Browse hands out no continuation point, so none is valid here.</summary>
+        public void BrowseNext(object requestHeader, bool releaseContinuationPoint, byte[] continuationPoint,
+            out byte[] revisedContinuationPoint, out ReferenceDescriptionCollection references)
+        {
+            throw new ServiceResultException(StatusCodes.BadContinuationPointInvalid, "The server holds no browse to continue.");
+        }
+
         public void Close()
         {
             Connected = false;

@@ -179,6 +179,8 @@ namespace Opc.Ua
         BadNodeIdInvalid = 0x80330000,
         [Description("The server has no node with this id.")]
         BadNodeIdUnknown = 0x80340000,
+        [Description("The continuation point is not valid.")]
+        BadContinuationPointInvalid = 0x804A0000,
         [Description("No server answers at this endpoint.")]
         BadTcpInternalError = 0x80820000,
         [Description("The server closed the connection.")]

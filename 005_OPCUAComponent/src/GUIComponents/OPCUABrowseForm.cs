@@ -34,8 +34,22 @@ namespace OPCUAComponent.GUIComponents
                     // Object nodes.
                     m_Session.Browse(null, null, ExpandedNodeId.ToNodeId(rd.NodeId, m_Session.NamespaceUris), 0, BrowseDirection.Forward, ReferenceTypeIds.HierarchicalReferences,
                         true, (uint)(NodeClass.Variable | NodeClass.Object), out ctemp, out recursiveRefs);
+                    BrowseRest(ctemp, recursiveRefs);
                     RecursiveBrowse(currentNodeName + "/" + rd.BrowseName, recursiveRefs);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Adds the references that the server holds back behind a continuation point.
+        /// </summary>
+        private void BrowseRest(byte[] continuationPoint, ReferenceDescriptionCollection references)
+        {
+            while (continuationPoint != null && continuationPoint.Length > 0)
+            {
+                ReferenceDescriptionCollection nextReferences;
+                m_Session.BrowseNext(null, false, continuationPoint, out continuationPoint, out nextReferences);
+                references.AddRange(nextReferences);
             }
         }
 
@@ -99,6 +113,8 @@ namespace OPCUAComponent.GUIComponents
                     out continuationPoint,
                     out references);
 
+                BrowseRest(continuationPoint, references);
+
                 // Top-level children are browsed here, not in RecursiveBrowse, so each path starts
                 // with the bare Name instead of the full BrowseName.
                 foreach (ReferenceDescription rd in references)
@@ -117,14 +133,16 @@ namespace OPCUAComponent.GUIComponents
                         (uint)(NodeClass.Variable | NodeClass.Object),
                         out lContinuationPoint,
                         out lReferences);
+                    BrowseRest(lContinuationPoint, lReferences);
 
                     RecursiveBrowse(rd.BrowseName.Name, lReferences);
                 }
             }
             catch (Opc.Ua.ServiceResultException exception)
             {
-                // Either branch ends the load with whatever has been listed so far, and the
-                // session is still closed below.
+                // The error is shown, then either branch ends the load with whatever has been
+                // listed so far, and the session is still closed below.
+                MessageBox.Show(this, exception.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 if (exception.StatusCode != 0x80820000u)
                 {
                     return;
@@ -153,8 +171,17 @@ namespace OPCUAComponent.GUIComponents
 
             // Example: "Objects/Pump/Speed [ns=2;s=Speed]" gives start just past '[' and end at
             // ']', so the result is "ns=2;s=Speed".
-            int start = selectedItem.LastIndexOf('[') + 1;
             int end = selectedItem.LastIndexOf(']');
+            // Walks back to the '[' that matches the last ']', so brackets inside the id stay in it.
+            int start = end;
+            for (int depth = 0; start > 0; start--)
+            {
+                if (selectedItem[start] == ']')
+                    depth++;
+                else if (selectedItem[start] == '[' && --depth == 0)
+                    break;
+            }
+            start++;
 
             int length = end - start;
 
