@@ -97,7 +97,6 @@ namespace OPCUAComponent.GUIComponents
             this.UserNameTextBox.Name = "UserNameTextBox";
             this.UserNameTextBox.Size = new System.Drawing.Size(681, 31);
             this.UserNameTextBox.TabIndex = 2;
-            this.UserNameTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.AnyTextBox_KeyPress);
             // 
             // PasswordTextBox
             // 
@@ -108,7 +107,6 @@ namespace OPCUAComponent.GUIComponents
             this.PasswordTextBox.Size = new System.Drawing.Size(681, 31);
             this.PasswordTextBox.TabIndex = 4;
             this.PasswordTextBox.UseSystemPasswordChar = true;
-            this.PasswordTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.AnyTextBox_KeyPress);
             // 
             // UserCheckBox
             // 

@@ -31,6 +31,10 @@ namespace OPCUAComponent.GUIComponents
             this.UserNameTextBox.DataBindings.Add("Text", config, "UserName", true, DataSourceUpdateMode.OnPropertyChanged);
             this.PasswordTextBox.DataBindings.Add("Text", config, "Password", true, DataSourceUpdateMode.OnPropertyChanged);
             this.SecurityGroupBox.DataBindings.Add("Enabled", config, "UserEnabled", true, DataSourceUpdateMode.OnPropertyChanged);
+            this.UserNameTextBox.TextChanged -= this.AnyTextBox_TextChanged;
+            this.UserNameTextBox.TextChanged += this.AnyTextBox_TextChanged;
+            this.PasswordTextBox.TextChanged -= this.AnyTextBox_TextChanged;
+            this.PasswordTextBox.TextChanged += this.AnyTextBox_TextChanged;
         }
 
         private void ClearBinding()
@@ -47,10 +51,9 @@ namespace OPCUAComponent.GUIComponents
         }
 
         /// <summary>
-        /// KeyPress fires before the character reaches the text box, so at this point the bound
-        /// config does not yet hold the new text.
+        /// Subscribed in Bind after the bindings, so the bound config already holds the new text.
         /// </summary>
-        private void AnyTextBox_KeyPress(object sender, KeyPressEventArgs e)
+        private void AnyTextBox_TextChanged(object sender, EventArgs e)
         {
             this.OnSettingsChanged();
         }
