@@ -85,6 +85,7 @@ namespace OPCUAComponent
             {
                 this.m_Session.Close();
                 this.m_Session.Dispose();
+                this.m_Session = null;
             }
 
             this.StopPolling();
@@ -456,6 +457,7 @@ namespace OPCUAComponent
                     this.OnLogError("val.Value: {0}", val.Value);
                     this.OnLogError("val.GetType(): {0}", val.GetType());
                     this.OnLogError("The exception was: {0}", ex);
+                    continue;
                 }
 
                 string newHeartState = this.m_TagDeviceMachine.ChangeThresholdStateTo(index, data);
@@ -497,8 +499,9 @@ namespace OPCUAComponent
                     if (Opc.Ua.ServiceResult.IsBad(ex.Result))
                     {
                         this.OnLogError("Failed to read tag ID '{0}', with tag text: '{1}'.\r\nException: {2}", index, tag, ex.Message);
-                        continue;
                     }
+
+                    continue;
                 }
                 catch (Exception ex)
                 {
@@ -508,6 +511,11 @@ namespace OPCUAComponent
 
                 // The state machine receives the value as text; for example, a Boolean true
                 // arrives as "True".
+                if (val == null || val.Value == null)
+                {
+                    continue;
+                }
+
                 string newTagState = this.m_TagDeviceMachine.ChangeTagStateTo(index, val.Value.ToString());
                 this.OnMessageReceived(newTagState);
             }
