@@ -379,7 +379,7 @@ namespace CNCServiceManager.GUIComponents
             NotesTextBox.DataBindings.Add(new Binding("Text", item, "Notes", true, DataSourceUpdateMode.OnPropertyChanged));
 
             // set the current protocol to try 1st...
-            if (ProtocolComboBox.SelectedItem == null && ProtocolComboBox.Items.Count != 0)
+            if (ProtocolComboBox.SelectedItem == null && ProtocolComboBox.Items.Count != 0 && m_MachineConfiguration.Protocol != null)
             {
                 ProtocolComboBox.Items.Add(m_MachineConfiguration.Protocol);
                 ProtocolComboBox.SelectedItem = m_MachineConfiguration.Protocol;
