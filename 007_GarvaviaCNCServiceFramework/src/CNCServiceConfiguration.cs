@@ -157,7 +157,7 @@ namespace Garvavia.CNCService.Framework
         public bool Add(DeviceConfig item)
         {
             // Add the section
-            if (m_Settings.Sections.Contains(item.DeviceName))
+            if (m_Machines.Exists(m => m.DeviceName == item.DeviceName))
                 return false;
 
             // create a new device section
@@ -170,7 +170,10 @@ namespace Garvavia.CNCService.Framework
             }
             // The section is added to the script and the machine to the list so both agree before
             // the next save.
-            m_Settings.AddSection(item.DeviceName, section);
+            if (m_Settings.Sections.Contains(item.DeviceName))
+                m_Settings[item.DeviceName] = section;
+            else
+                m_Settings.AddSection(item.DeviceName, section);
 
             // Add the device and mark as changed
             m_Machines.Add(item);
