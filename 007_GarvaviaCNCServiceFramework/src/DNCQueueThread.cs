@@ -118,10 +118,15 @@ namespace Garvavia.CNCService.Framework
                     }
                     if (numberOfMessagesToSend == 0)
                     {
-                        // Resetting before waiting on an empty count can discard a Set from a
-                        // message queued in between; a later Set or Stop wakes it again.
+                        // The count and the quit flag are read again after the reset, so a Set
+                        // from a message or Stop in between is not lost.
                         m_SendingFlag.Reset();
-                        m_SendingFlag.WaitOne();
+                        lock (m_MessagesToSend)
+                        {
+                            numberOfMessagesToSend = m_MessagesToSend.Count;
+                        }
+                        if (numberOfMessagesToSend == 0 && !m_QuiteFlag)
+                            m_SendingFlag.WaitOne();
                     }
 
                     if (m_QuiteFlag)
@@ -190,8 +195,8 @@ namespace Garvavia.CNCService.Framework
                     {
                         // CR and LF are escaped so the logged message stays on one line, e.g.
                         // "G0\r\n" becomes "G0\13\10".
-                        message = message.Replace("\r", "\\13").Replace("\n", "\\10");
-                        var logEventArgs = new DeviceLogEventArgs(string.Format("DNC send fail. [{0}:{1}, id:'{2}'] = '{3}'. The error was: '{4}'", garvaviaIPAddress, garvaviaPortNumber, garvaviaMachineID, message, ex.Message))
+                        var loggedMessage = message.Replace("\r", "\\13").Replace("\n", "\\10");
+                        var logEventArgs = new DeviceLogEventArgs(string.Format("DNC send fail. [{0}:{1}, id:'{2}'] = '{3}'. The error was: '{4}'", garvaviaIPAddress, garvaviaPortNumber, garvaviaMachineID, loggedMessage, ex.Message))
                                                {
                                                    MachineID = (int) garvaviaMachineID,
                                                    LogSeverity = "Error",
