@@ -35,7 +35,7 @@ namespace Garvavia.CNCService.Plugins
 				{
 					uri = new Uri(address);
 				}
-				port = (uint)uri.Port;
+				port = uri.IsDefaultPort && !address.Contains(":" + uri.Port) ? defaultPort : (uint)uri.Port;
 			}
 			catch
 			{
