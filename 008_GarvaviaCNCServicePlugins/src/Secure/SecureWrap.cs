@@ -55,7 +55,7 @@ namespace Garvavia.CNCService.Plugins.Secure
 		/// Imports a Disconnect method that disconnects the communication between the software and the secured machine
 		/// </summary>
 		/// <returns>True if able to break communications with secured machine, false if otherwise</returns>
-		[DllImport("SecureApp.dll", EntryPoint = "?disconnect@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)]
+		[DllImport("SecureApp.dll", EntryPoint = "?disconnect@@YA_NXZ", CallingConvention = CallingConvention.Cdecl)] [return: MarshalAs(UnmanagedType.I1)]
 		public static extern bool Disconnect();
 
 		/// <summary>
@@ -68,7 +68,7 @@ namespace Garvavia.CNCService.Plugins.Secure
 		/// <param name="block">Array of data tag names and I/O addressed for this configuration</param>
 		/// <param name="len">32767 is the length of the byte array and should never change (as far as we know)</param>
 		/// <returns>True if configuration was loaded into the SecureApp system, false if otherwise</returns>
-		[DllImport("SecureApp.dll", EntryPoint = "?configure@@YA_NPAEH@Z", CallingConvention = CallingConvention.Cdecl)]
+		[DllImport("SecureApp.dll", EntryPoint = "?configure@@YA_NPAEH@Z", CallingConvention = CallingConvention.Cdecl)] [return: MarshalAs(UnmanagedType.I1)]
 		public static extern bool Configure([MarshalAs( UnmanagedType.LPArray, SizeConst = 32767)]byte[] block, short len = 32767);
 
 		/// <summary>
