@@ -32,11 +32,12 @@ namespace Garvavia.CNCService.Plugins.Standard_Configurations.EntryConfigs
             List<string> Entries = new List<string>();
 
             Entries.Add(string.Format(ProgramOverrideTemplate.EnabledKeyTemplate, index));
-            // The order here is enabled, number, status, start, end.
+            // The order here is enabled, number, status, start, end, name.
             Entries.Add(string.Format(ProgramOverrideTemplate.ProgramOverrideNumberKeyTemplate, index));
             Entries.Add(string.Format(ProgramOverrideTemplate.ProgramOverrideStatusKeyTemplate, index));
             Entries.Add(string.Format(ProgramOverrideTemplate.ProgramOverrideStartKeyTemplate, index));
             Entries.Add(string.Format(ProgramOverrideTemplate.ProgramOverrideEndKeyTemplate, index));
+            Entries.Add(string.Format(ProgramOverrideTemplate.ProgramOverrideNameKeyTemplate, index));
 
             return Entries;
         }
@@ -77,7 +78,7 @@ namespace Garvavia.CNCService.Plugins.Standard_Configurations.EntryConfigs
         /// </summary>
         public string Name
         {
-            // The name key is read and written here but is not returned by EntriesSaveSlots.
+            // The name key is read and written here and is returned by EntriesSaveSlots.
             get { return m_InternalConfig.GetString(string.Format(ProgramOverrideTemplate.ProgramOverrideNameKeyTemplate, Index), String.Empty); }
             set { m_InternalConfig.SetString(string.Format(ProgramOverrideTemplate.ProgramOverrideNameKeyTemplate, Index), value); }
         }
