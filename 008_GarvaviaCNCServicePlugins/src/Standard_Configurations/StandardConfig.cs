@@ -178,6 +178,9 @@ namespace Garvavia.CNCService.Plugins.Standard_Configurations {
             "HighPowerState" , "LowPowerState" , "PowerStateEnable" ,
             "HighLinePower" , "LowLinePower" , "LinePowerEnable" ,
             "HighControlPower" , "LowControlPower" , "ControlPowerEnable" ,
+            "StartProgramPath" , "EndProgramPath" , "ProgramPathEnable" ,
+            "StartLineLabel" , "EndLineLabel" , "LineLabelEnable" ,
+            "ProgramNumberIgnore" , "ProgramNameIgnore" ,
 										"StartFunctionalMode" , "EndFunctionalMode" , "FunctionalModeEnable"
         };
         /// <summary>
