@@ -79,7 +79,7 @@ namespace Garvavia.CNCService.Plugins.Standard_Configurations.Templates
         public const string LowLoadedKey = "LowLoaded";
         public const string LoadedEnableKey = "LoadedEnable";
         public const string HighWorkingKey = "HighWorking";
-        public const string LowWorkingKey = "HighWorking";
+        public const string LowWorkingKey = "LowWorking";
         public const string WorkingEnableKey = "WorkingEnable";
         public const string HighOperatingKey = "HighOperating";
         public const string LowOperatingKey = "LowOperating";
