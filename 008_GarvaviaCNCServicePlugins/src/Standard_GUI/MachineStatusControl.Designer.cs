@@ -1016,6 +1016,7 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 			this.TeachPendantEnableCheckBox.Text = "Teach Pendant";
 			this.TeachPendantEnableCheckBox.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.TeachPendantEnableCheckBox.UseVisualStyleBackColor = true;
+			this.TeachPendantEnableCheckBox.CheckedChanged += new System.EventHandler(this.AnyEnableCheckBox_CheckedChanged);
 			// 
 			// TeachPendantStartTextBox
 			// 
