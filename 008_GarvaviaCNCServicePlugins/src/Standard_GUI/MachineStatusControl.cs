@@ -979,6 +979,18 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 				}
 			}
 
+			if (ShowIdle)
+			{
+				if (overrides.Contains(MachineState.Idle))
+				{
+					SetOverrideTextAndSize(IdleEnableCheckBox, @"Idle Override");
+				}
+				else
+				{
+					SetStandardTextAndSize(IdleEnableCheckBox, @"Idle");
+				}
+			}
+
 			if (ShowJog)
 			{
 				if (overrides.Contains(MachineState.Jog))
