@@ -122,7 +122,7 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
         /// Gets or sets the title of this group of input names.
         /// </summary>
         /// <value>The tag title.</value>
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         [DefaultValue(m_DefaultTagTitle)]
         public string TagTitle
         {
