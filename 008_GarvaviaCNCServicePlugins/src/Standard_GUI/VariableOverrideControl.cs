@@ -265,8 +265,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
         /// <summary>
         /// Rebinds the rows to the given configuration while SettingsChanged is held back, so
         /// loading a configuration never reports a change. The configuration must hold at most 10
-        /// entries, or indexing the row lists throws. Rows past the entry count keep their old
-        /// values but lose their bindings.
+        /// entries, or indexing the row lists throws. Rows past the entry count lose their bindings
+        /// and are unticked with no status selected.
         /// </summary>
         public void Bind(ref Garvavia.CNCService.Plugins.Standard_Configurations.VariableOverrideConfig config)
         {
@@ -310,6 +310,11 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
                 start.DataBindings.Add("Text", config[i], "Start", true, DataSourceUpdateMode.OnPropertyChanged);
                 end.DataBindings.Add("Text", config[i], "End", true, DataSourceUpdateMode.OnPropertyChanged);
                 state.DataBindings.Add("SelectedItem", config[i], "StatusAsString", true, DataSourceUpdateMode.OnPropertyChanged);
+            }
+            for (int i = config.Entries.Count; i < 10; ++i)
+            {
+                m_EnableCheckBoxes[i].Checked = false;
+                m_StatusComboBoxes[i].SelectedItem = null;
             }
             // Change events resume only after every row is bound.
             m_SettingsChangeEventEnabledFlag = true;
