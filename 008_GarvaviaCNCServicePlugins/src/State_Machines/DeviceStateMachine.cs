@@ -116,6 +116,10 @@ namespace Garvavia.CNCService.Plugins.State_Machines
             ToolOffsetLengthState.Reset();
             ProgramLineNumberState.Reset();
             SpindleLoadState.Reset();
+            ProgramNameState.Reset();
+            ProgramNumberState.Reset();
+            ProgramPathState.Reset();
+            PartCountState.Reset();
             foreach (var comment in CommentState)
                 comment.Reset();
             MacroVariableState.Reset();
