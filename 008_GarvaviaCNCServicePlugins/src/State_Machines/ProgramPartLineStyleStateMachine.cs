@@ -291,10 +291,10 @@ namespace Garvavia.CNCService.Plugins.State_Machines {
                 endResult = StringHandling.EscapeSequence(EndTemplate + "\r\n");
             }
 
-            endResult = StringHandling.Value(endResult, newState);
+            endResult = StringHandling.Value(endResult, m_CurrentStatus);
 
             if (ScaledValueSupport == ScaledValueSupportType.NoScaledValueSupport) {
-                endResult = StringHandling.ScaledValue(endResult, newState);
+                endResult = StringHandling.ScaledValue(endResult, m_CurrentStatus);
             }
 
             if ( DeltaSupport != DeltaSupportType.NoDeltaSupport ) {
