@@ -44,10 +44,10 @@ namespace Garvavia.CNCService.Plugins.State_Machines {
                 return StateChangeFromInitOrToNoResponse(actualIdle, alarmInfo);
             }
 
-            // A repeated state is ignored only if it was not remapped to Idle. For example, two
-            // calls with an unconfigured state become Idle to Idle. The second call is not equal
-            // to newState, so it falls through and reports again.
-            if(CurrentState == actualIdle && actualIdle == newState) {
+            // A repeated state is ignored, including one that was remapped to Idle. For example, two
+            // calls with an unconfigured state become Idle to Idle. The second call matches the
+            // current state, so nothing is reported again.
+            if(CurrentState == actualIdle) {
                 return string.Empty;
             }
 
