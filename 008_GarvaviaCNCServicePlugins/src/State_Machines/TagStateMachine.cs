@@ -107,14 +107,14 @@ namespace Garvavia.CNCService.Plugins.State_Machines {
                 return output;
             }
 
-            // In plain mode, the end message describes the old value through \Value, but
-            // \ScaledValue still receives the new value. Nothing is ended on the first reading,
-            // when the old value is null or empty.
+            // In plain mode, the end message describes the old value through \Value and
+            // \ScaledValue. Nothing is ended on the first reading, when the old value is null or
+            // empty.
             if(tempOldValue != string.Empty && tempOldValue != null && !string.IsNullOrWhiteSpace(EndTemplate)) {
                 output = StringHandling.Delta(EndTemplate, tempOldValue, newTagValue, true);
                 output = StringHandling.Value(output, tempOldValue);
                 if(ScaledValueSupport == ScaledValueSupportType.ScaledValueSupport) {
-                    output = StringHandling.ScaledValue(output, newTagValue);
+                    output = StringHandling.ScaledValue(output, tempOldValue);
                 }
                 output = StringHandling.EscapeSequence(output);
                 output += "\r\n";
