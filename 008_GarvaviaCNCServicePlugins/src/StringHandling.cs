@@ -77,7 +77,7 @@ namespace Garvavia.CNCService.Plugins {
                 scale = item.ToString().Replace(@"\" + template + @"(", string.Empty).Replace(@")", string.Empty);
 
                 scalerValue = 0.0;
-                if(double.TryParse(scale, out scalerValue)) {
+                if(double.TryParse(scale, NumberStyles.Float, CultureInfo.InvariantCulture, out scalerValue)) {
                         idk = 0.0;
                         scaledValue = string.Empty;
                         if(double.TryParse(value, out idk)) {
