@@ -151,7 +151,7 @@ namespace Garvavia.Threading
         }
 
         /// <summary>
-        /// Swaps in a fresh list and hands back the old one whole. The signal is left as it is, so
+        /// Copies out every queued item, clears the list and hands back the copy. The signal is left as it is, so
         /// a waiting consumer may wake, find nothing and reset it.
         /// </summary>
         public virtual IEnumerable<T> RemoveEnqueuedItems()
@@ -159,8 +159,8 @@ namespace Garvavia.Threading
             List<T> rets;
             lock (m_ItemQueue)
             {
-                rets = m_ItemQueue;
-                m_ItemQueue = new List<T>();
+                rets = new List<T>(m_ItemQueue);
+                m_ItemQueue.Clear();
             }
             return rets;
         }
