@@ -74,6 +74,7 @@ namespace Garvavia.Threading
                         m_ProcessingFlag.WaitOne();
                         m_WaitingForProccessing = false;
                     }
+                    if (Count() == 0) continue;
                     item = GetItemFromQueue();
 
                     // Null comes back for an empty queue and also for a queued null, and both are
