@@ -400,16 +400,16 @@ namespace SiemensOPCUAComponent.GUIComponents
             this.Tag21_30Control.Margin = new System.Windows.Forms.Padding(0);
             this.Tag21_30Control.Name = "Tag21_30Control";
             this.Tag21_30Control.RowLabels.AddRange(new string[] {
-            "Item 11",
-            "Item 12",
-            "Item 13",
-            "Item 14",
-            "Item 15",
-            "Item 16",
-            "Item 17",
-            "Item 18",
-            "Item 19",
-            "Item 20"});
+            "Item 21",
+            "Item 22",
+            "Item 23",
+            "Item 24",
+            "Item 25",
+            "Item 26",
+            "Item 27",
+            "Item 28",
+            "Item 29",
+            "Item 30"});
             this.Tag21_30Control.Size = new System.Drawing.Size(772, 752);
             this.Tag21_30Control.TabIndex = 2;
             // 
@@ -432,16 +432,16 @@ namespace SiemensOPCUAComponent.GUIComponents
             this.Tag31_40Control.Margin = new System.Windows.Forms.Padding(0);
             this.Tag31_40Control.Name = "Tag31_40Control";
             this.Tag31_40Control.RowLabels.AddRange(new string[] {
-            "Item 11",
-            "Item 12",
-            "Item 13",
-            "Item 14",
-            "Item 15",
-            "Item 16",
-            "Item 17",
-            "Item 18",
-            "Item 19",
-            "Item 20"});
+            "Item 31",
+            "Item 32",
+            "Item 33",
+            "Item 34",
+            "Item 35",
+            "Item 36",
+            "Item 37",
+            "Item 38",
+            "Item 39",
+            "Item 40"});
             this.Tag31_40Control.Size = new System.Drawing.Size(772, 752);
             this.Tag31_40Control.TabIndex = 3;
             // 
@@ -464,16 +464,16 @@ namespace SiemensOPCUAComponent.GUIComponents
             this.Tag41_50Control.Margin = new System.Windows.Forms.Padding(0);
             this.Tag41_50Control.Name = "Tag41_50Control";
             this.Tag41_50Control.RowLabels.AddRange(new string[] {
-            "Item 11",
-            "Item 12",
-            "Item 13",
-            "Item 14",
-            "Item 15",
-            "Item 16",
-            "Item 17",
-            "Item 18",
-            "Item 19",
-            "Item 20"});
+            "Item 41",
+            "Item 42",
+            "Item 43",
+            "Item 44",
+            "Item 45",
+            "Item 46",
+            "Item 47",
+            "Item 48",
+            "Item 49",
+            "Item 50"});
             this.Tag41_50Control.Size = new System.Drawing.Size(772, 752);
             this.Tag41_50Control.TabIndex = 4;
             // 
@@ -548,16 +548,16 @@ namespace SiemensOPCUAComponent.GUIComponents
             this.TagThreshold21To30Control.Margin = new System.Windows.Forms.Padding(0);
             this.TagThreshold21To30Control.Name = "TagThreshold21To30Control";
             this.TagThreshold21To30Control.RowLabels.AddRange(new string[] {
-            "Item 11",
-            "Item 12",
-            "Item 13",
-            "Item 14",
-            "Item 15",
-            "Item 16",
-            "Item 17",
-            "Item 18",
-            "Item 19",
-            "Item 20"});
+            "Item 21",
+            "Item 22",
+            "Item 23",
+            "Item 24",
+            "Item 25",
+            "Item 26",
+            "Item 27",
+            "Item 28",
+            "Item 29",
+            "Item 30"});
             this.TagThreshold21To30Control.Size = new System.Drawing.Size(772, 752);
             this.TagThreshold21To30Control.TabIndex = 2;
             // 
@@ -579,16 +579,16 @@ namespace SiemensOPCUAComponent.GUIComponents
             this.TagThreshold31To40Control.Margin = new System.Windows.Forms.Padding(0);
             this.TagThreshold31To40Control.Name = "TagThreshold31To40Control";
             this.TagThreshold31To40Control.RowLabels.AddRange(new string[] {
-            "Item 11",
-            "Item 12",
-            "Item 13",
-            "Item 14",
-            "Item 15",
-            "Item 16",
-            "Item 17",
-            "Item 18",
-            "Item 19",
-            "Item 20"});
+            "Item 31",
+            "Item 32",
+            "Item 33",
+            "Item 34",
+            "Item 35",
+            "Item 36",
+            "Item 37",
+            "Item 38",
+            "Item 39",
+            "Item 40"});
             this.TagThreshold31To40Control.Size = new System.Drawing.Size(772, 752);
             this.TagThreshold31To40Control.TabIndex = 2;
             // 
@@ -610,16 +610,16 @@ namespace SiemensOPCUAComponent.GUIComponents
             this.TagThreshold41To50Control.Margin = new System.Windows.Forms.Padding(0);
             this.TagThreshold41To50Control.Name = "TagThreshold41To50Control";
             this.TagThreshold41To50Control.RowLabels.AddRange(new string[] {
-            "Item 11",
-            "Item 12",
-            "Item 13",
-            "Item 14",
-            "Item 15",
-            "Item 16",
-            "Item 17",
-            "Item 18",
-            "Item 19",
-            "Item 20"});
+            "Item 41",
+            "Item 42",
+            "Item 43",
+            "Item 44",
+            "Item 45",
+            "Item 46",
+            "Item 47",
+            "Item 48",
+            "Item 49",
+            "Item 50"});
             this.TagThreshold41To50Control.Size = new System.Drawing.Size(772, 752);
             this.TagThreshold41To50Control.TabIndex = 2;
             // 
