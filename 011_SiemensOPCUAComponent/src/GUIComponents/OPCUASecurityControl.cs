@@ -72,6 +72,10 @@ namespace SiemensOPCUAComponent.GUIComponents
             UserNameTextBox.DataBindings.Add("Text", config, "UserName", true, DataSourceUpdateMode.OnPropertyChanged);
             PasswordTextBox.DataBindings.Add("Text", config, "Password", true, DataSourceUpdateMode.OnPropertyChanged);
             SecurityGroupBox.DataBindings.Add("Enabled", config, "UserEnabled", true, DataSourceUpdateMode.OnPropertyChanged);
+            UserNameTextBox.TextChanged -= AnyTextBox_TextChanged;
+            UserNameTextBox.TextChanged += AnyTextBox_TextChanged;
+            PasswordTextBox.TextChanged -= AnyTextBox_TextChanged;
+            PasswordTextBox.TextChanged += AnyTextBox_TextChanged;
         }
 
         /// <summary>
@@ -99,7 +103,10 @@ namespace SiemensOPCUAComponent.GUIComponents
             OnSettingsChanged();
         }
 
-        private void AnyTextBox_KeyPress(object sender, KeyPressEventArgs e)
+        /// <summary>
+        /// Subscribed in Bind after the bindings, so the bound config already holds the new text.
+        /// </summary>
+        private void AnyTextBox_TextChanged(object sender, EventArgs e)
         {
             OnSettingsChanged();
         }
@@ -209,7 +216,6 @@ namespace SiemensOPCUAComponent.GUIComponents
             this.UserNameTextBox.Name = "UserNameTextBox";
             this.UserNameTextBox.Size = new System.Drawing.Size(681, 31);
             this.UserNameTextBox.TabIndex = 2;
-            this.UserNameTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.AnyTextBox_KeyPress);
             // 
             // PasswordTextBox
             // 
@@ -221,7 +227,6 @@ namespace SiemensOPCUAComponent.GUIComponents
             this.PasswordTextBox.Size = new System.Drawing.Size(681, 31);
             this.PasswordTextBox.TabIndex = 4;
             this.PasswordTextBox.UseSystemPasswordChar = true;
-            this.PasswordTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.AnyTextBox_KeyPress);
             // 
             // PasswordVisibleCheckBox
             // 
