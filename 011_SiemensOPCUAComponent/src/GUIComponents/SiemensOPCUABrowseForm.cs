@@ -52,6 +52,19 @@ namespace SiemensOPCUAComponent.GUIComponents
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Adds the references that the server holds back behind a continuation point.
+        /// </summary>
+        private void BrowseRest(byte[] continuationPoint, ReferenceDescriptionCollection references)
+        {
+            while (continuationPoint != null && continuationPoint.Length > 0)
+            {
+                ReferenceDescriptionCollection nextReferences;
+                m_Session.BrowseNext(null, false, continuationPoint, out continuationPoint, out nextReferences);
+                references.AddRange(nextReferences);
+            }
+        }
+
         private void RecursiveBrowse(string currentNodeName, ReferenceDescriptionCollection refs)
         {
             foreach (var item in refs)
@@ -76,6 +89,7 @@ namespace SiemensOPCUAComponent.GUIComponents
                     (uint)NodeClass.Variable | (uint)NodeClass.Object,
                     out tempByteArray,
                     out temp);
+                BrowseRest(tempByteArray, temp);
 
                 RecursiveBrowse(string.Format("{0}/{1}", currentNodeName, item.BrowseName), temp);
             }
@@ -154,6 +168,7 @@ namespace SiemensOPCUAComponent.GUIComponents
                     (uint)NodeClass.Variable | (uint)NodeClass.Object,
                     out tempByteArray,
                     out tempRef);
+                BrowseRest(tempByteArray, tempRef);
 
                 foreach (var item in tempRef)
                 {
@@ -169,12 +184,14 @@ namespace SiemensOPCUAComponent.GUIComponents
                         (uint)NodeClass.Variable | (uint)NodeClass.Object,
                         out tempByteArray,
                         out nextRefs);
+                    BrowseRest(tempByteArray, nextRefs);
 
                     RecursiveBrowse(item.BrowseName.Name, nextRefs);
                 }
             }
-            catch (ServiceResultException)            
+            catch (ServiceResultException ex)
             {
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             finally
@@ -198,8 +215,17 @@ namespace SiemensOPCUAComponent.GUIComponents
                 return;
             }
 
-            int startNodeValue = selected.LastIndexOf('[') + 1;
             int endNodeValue = selected.LastIndexOf(']');
+            // Walks back to the '[' that matches the last ']', so brackets inside the id stay in it.
+            int startNodeValue = endNodeValue;
+            for (int depth = 0; startNodeValue > 0; startNodeValue--)
+            {
+                if (selected[startNodeValue] == ']')
+                    depth++;
+                else if (selected[startNodeValue] == '[' && --depth == 0)
+                    break;
+            }
+            startNodeValue++;
 
             int valueLenght = endNodeValue - startNodeValue;
 
