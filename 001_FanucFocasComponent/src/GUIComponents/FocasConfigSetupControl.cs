@@ -317,7 +317,7 @@ namespace FanucFocasComponent.GUIComponents
 			SpindleHeadSideNumericUpDown.DataBindings.Add(new Binding("Value", config, "SpindleHeadSide", true, DataSourceUpdateMode.OnPropertyChanged));
 			// The spindle/head/side value box is enabled only while the matching check box is
 			// checked, and both are bound to SpindleHeadSideEnabled.
-			SpindleHeadSideNumericUpDown.DataBindings.Add(new Binding("Enabled", config, "SpindleHeadSideEnabled", true, DataSourceUpdateMode.OnPropertyChanged));
+			SpindleHeadSideNumericUpDown.DataBindings.Add(new Binding("Enabled", config, "SpindleHeadSideEnabled", true, DataSourceUpdateMode.Never));
 			SpindleHeadSideEnabledCheckBox.DataBindings.Add(new Binding("Checked", config, "SpindleHeadSideEnabled", true, DataSourceUpdateMode.OnPropertyChanged));
 
 			FocasSpindleFeedRapidControl.DataBindings.Add(CreateInverseBooleanBinding("ShowSpindleSpeed", config, "EDMEnabled", true, DataSourceUpdateMode.OnPropertyChanged));

@@ -30,7 +30,7 @@ namespace OPCUAComponent.GUIComponents
             this.UserCheckBox.DataBindings.Add("Checked", config, "UserEnabled", true, DataSourceUpdateMode.OnPropertyChanged);
             this.UserNameTextBox.DataBindings.Add("Text", config, "UserName", true, DataSourceUpdateMode.OnPropertyChanged);
             this.PasswordTextBox.DataBindings.Add("Text", config, "Password", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.SecurityGroupBox.DataBindings.Add("Enabled", config, "UserEnabled", true, DataSourceUpdateMode.OnPropertyChanged);
+            this.SecurityGroupBox.DataBindings.Add("Enabled", config, "UserEnabled", true, DataSourceUpdateMode.Never);
             this.UserNameTextBox.TextChanged -= this.AnyTextBox_TextChanged;
             this.UserNameTextBox.TextChanged += this.AnyTextBox_TextChanged;
             this.PasswordTextBox.TextChanged -= this.AnyTextBox_TextChanged;

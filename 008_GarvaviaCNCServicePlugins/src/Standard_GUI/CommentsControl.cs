@@ -129,7 +129,7 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             // the comment rows.
             this.ProgramNumberNumericUpDown.Enabled = config.EnabledCommentProgramNumber;
             this.ProgramNumberNumericUpDown.Value = config.CommentProgramNumber;
-            this.ProgramNumberNumericUpDown.DataBindings.Add("Enabled", config, "EnabledCommentProgramNumber", false, DataSourceUpdateMode.OnPropertyChanged);
+            this.ProgramNumberNumericUpDown.DataBindings.Add("Enabled", config, "EnabledCommentProgramNumber", false, DataSourceUpdateMode.Never);
             this.ProgramNumberNumericUpDown.DataBindings.Add("Value", config, "CommentProgramNumber", false, DataSourceUpdateMode.OnPropertyChanged);
              
              // The loop covers all ten rows, so config.Entries needs an entry at every index from
@@ -144,12 +144,12 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
                  // checkbox, so both follow its state.
                  this.m_GridControls[iterator][1].Enabled = config.Entries[iterator].Enabled;
                  this.m_GridControls[iterator][1].Text = config.Entries[iterator].Start;
-                 this.m_GridControls[iterator][1].DataBindings.Add("Enabled", config.Entries[iterator], "Enabled", false, DataSourceUpdateMode.OnPropertyChanged);
+                 this.m_GridControls[iterator][1].DataBindings.Add("Enabled", config.Entries[iterator], "Enabled", false, DataSourceUpdateMode.Never);
                  this.m_GridControls[iterator][1].DataBindings.Add("Text", config.Entries[iterator], "Start", false, DataSourceUpdateMode.OnPropertyChanged);
                  
                  this.m_GridControls[iterator][2].Enabled = config.Entries[iterator].Enabled;
                  this.m_GridControls[iterator][2].Text = config.Entries[iterator].End;
-                 this.m_GridControls[iterator][2].DataBindings.Add("Enabled", config.Entries[iterator], "Enabled", false, DataSourceUpdateMode.OnPropertyChanged);
+                 this.m_GridControls[iterator][2].DataBindings.Add("Enabled", config.Entries[iterator], "Enabled", false, DataSourceUpdateMode.Never);
                  this.m_GridControls[iterator][2].DataBindings.Add("Text", config.Entries[iterator], "End", false, DataSourceUpdateMode.OnPropertyChanged);
              }
 

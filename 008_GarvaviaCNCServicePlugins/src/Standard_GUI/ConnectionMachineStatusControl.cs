@@ -106,8 +106,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
                 this.ErrorResponseEndTextBox.DataBindings.Add("Text", config, "EndErrorResponse", true, DataSourceUpdateMode.OnPropertyChanged);
                 this.ErrorResponseStartTextBox.DataBindings.Add("Text", config, "StartErrorResponse", true, DataSourceUpdateMode.OnPropertyChanged);
                 this.ErrorResponseEnableCheckBox.DataBindings.Add("Checked", config, "EnableErrorResponse", true, DataSourceUpdateMode.OnPropertyChanged);
-                this.ErrorResponseEndTextBox.DataBindings.Add("Enabled", config, "EnableErrorResponse", true, DataSourceUpdateMode.OnPropertyChanged);
-                this.ErrorResponseStartTextBox.DataBindings.Add("Enabled", config, "EnableErrorResponse", true, DataSourceUpdateMode.OnPropertyChanged);
+                this.ErrorResponseEndTextBox.DataBindings.Add("Enabled", config, "EnableErrorResponse", true, DataSourceUpdateMode.Never);
+                this.ErrorResponseStartTextBox.DataBindings.Add("Enabled", config, "EnableErrorResponse", true, DataSourceUpdateMode.Never);
             }
             this.ShowOrHideRow(this.NoResponseEnableCheckBox, this.m_ShowNoResponse);
             if (this.m_ShowNoResponse)
@@ -121,8 +121,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
                 this.NoResponseEndTextBox.DataBindings.Add("Text", config, "EndNoResponse", true, DataSourceUpdateMode.OnPropertyChanged);
                 this.NoResponseStartTextBox.DataBindings.Add("Text", config, "StartNoResponse", true, DataSourceUpdateMode.OnPropertyChanged);
                 this.NoResponseEnableCheckBox.DataBindings.Add("Checked", config, "EnableNoResponse", true, DataSourceUpdateMode.OnPropertyChanged);
-                this.NoResponseEndTextBox.DataBindings.Add("Enabled", config, "EnableNoResponse", true, DataSourceUpdateMode.OnPropertyChanged);
-                this.NoResponseStartTextBox.DataBindings.Add("Enabled", config, "EnableNoResponse", true, DataSourceUpdateMode.OnPropertyChanged);
+                this.NoResponseEndTextBox.DataBindings.Add("Enabled", config, "EnableNoResponse", true, DataSourceUpdateMode.Never);
+                this.NoResponseStartTextBox.DataBindings.Add("Enabled", config, "EnableNoResponse", true, DataSourceUpdateMode.Never);
             }
             this.ShowOrHideRow(this.UnavailableEnableCheckBox, this.m_ShowUnavailable);
             if (this.m_ShowUnavailable)
@@ -136,8 +136,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
                 this.UnavailableEndTextBox.DataBindings.Add("Text", config, "EndUnavailable", true, DataSourceUpdateMode.OnPropertyChanged);
                 this.UnavailableStartTextBox.DataBindings.Add("Text", config, "StartUnavailable", true, DataSourceUpdateMode.OnPropertyChanged);
                 this.UnavailableEnableCheckBox.DataBindings.Add("Checked", config, "EnableUnavailable", true, DataSourceUpdateMode.OnPropertyChanged);
-                this.UnavailableEndTextBox.DataBindings.Add("Enabled", config, "EnableUnavailable", true, DataSourceUpdateMode.OnPropertyChanged);
-                this.UnavailableStartTextBox.DataBindings.Add("Enabled", config, "EnableUnavailable", true, DataSourceUpdateMode.OnPropertyChanged);
+                this.UnavailableEndTextBox.DataBindings.Add("Enabled", config, "EnableUnavailable", true, DataSourceUpdateMode.Never);
+                this.UnavailableStartTextBox.DataBindings.Add("Enabled", config, "EnableUnavailable", true, DataSourceUpdateMode.Never);
             }
 
             this.m_SettingsChangeEventEnabledFlag = true;

@@ -24,7 +24,7 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             CounterNameComboBox.DataBindings.Add("Text", config, "PartCounterName", true, DataSourceUpdateMode.OnPropertyChanged);
             // The combo box's Enabled follows EnablePartCount, not a counter-name flag, so
             // unticking the part count switch also locks the counter name.
-            CounterNameComboBox.DataBindings.Add("Enabled", config, "EnablePartCount", true, DataSourceUpdateMode.OnPropertyChanged);
+            CounterNameComboBox.DataBindings.Add("Enabled", config, "EnablePartCount", true, DataSourceUpdateMode.Never);
         }
         private void SetNameOfCounterVisibility(bool visibility)
         {
@@ -56,7 +56,7 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             // The text box's Enabled and the check box's Checked share the same source,
             // EnablePartCount. Toggling the check box writes the flag, and the text box is enabled
             // or disabled at once.
-            PartCountTextBox.DataBindings.Add("Enabled", config, "EnablePartCount", true, DataSourceUpdateMode.OnPropertyChanged);
+            PartCountTextBox.DataBindings.Add("Enabled", config, "EnablePartCount", true, DataSourceUpdateMode.Never);
         }
         private void SetPartCountVisibility(bool visibility)
         {
@@ -80,8 +80,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             FunctionalModeEnableCheckBox.DataBindings.Add("Checked", config, "EnableFunctionalMode", true, DataSourceUpdateMode.OnPropertyChanged);
             // Both text boxes take Enabled from the one flag, so the start and end values are
             // always enabled or disabled together.
-            FunctionalModeStartTextBox.DataBindings.Add("Enabled", config, "EnableFunctionalMode", true, DataSourceUpdateMode.OnPropertyChanged);
-            FunctionalModeEndTextBox.DataBindings.Add("Enabled", config, "EnableFunctionalMode", true, DataSourceUpdateMode.OnPropertyChanged);
+            FunctionalModeStartTextBox.DataBindings.Add("Enabled", config, "EnableFunctionalMode", true, DataSourceUpdateMode.Never);
+            FunctionalModeEndTextBox.DataBindings.Add("Enabled", config, "EnableFunctionalMode", true, DataSourceUpdateMode.Never);
         }
         private void SetFunctionalModeVisibility(bool visibility)
         {
@@ -102,8 +102,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             EndOfAuxiliaryBarStartTextBox.DataBindings.Add("Text", config, "HighEndOfAuxiliaryBar", true, DataSourceUpdateMode.OnPropertyChanged);
             EndOfAuxiliaryBarEndTextBox.DataBindings.Add("Text", config, "LowEndOfAuxiliaryBar", true, DataSourceUpdateMode.OnPropertyChanged);
             EndOfAuxiliaryBarEnableCheckBox.DataBindings.Add("Checked", config, "EnableEndOfAuxiliaryBar", true, DataSourceUpdateMode.OnPropertyChanged);
-            EndOfAuxiliaryBarStartTextBox.DataBindings.Add("Enabled", config, "EnableEndOfAuxiliaryBar", true, DataSourceUpdateMode.OnPropertyChanged);
-            EndOfAuxiliaryBarEndTextBox.DataBindings.Add("Enabled", config, "EnableEndOfAuxiliaryBar", true, DataSourceUpdateMode.OnPropertyChanged);
+            EndOfAuxiliaryBarStartTextBox.DataBindings.Add("Enabled", config, "EnableEndOfAuxiliaryBar", true, DataSourceUpdateMode.Never);
+            EndOfAuxiliaryBarEndTextBox.DataBindings.Add("Enabled", config, "EnableEndOfAuxiliaryBar", true, DataSourceUpdateMode.Never);
         }
         private void SetEndOfAuxiliaryBarVisibility(bool visibility)
         {
@@ -124,8 +124,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             EndOfPrimaryBarStartTextBox.DataBindings.Add("Text", config, "HighEndOfPrimaryBar", true, DataSourceUpdateMode.OnPropertyChanged);
             EndOfPrimaryBarEndTextBox.DataBindings.Add("Text", config, "LowEndOfPrimaryBar", true, DataSourceUpdateMode.OnPropertyChanged);
             EndOfPrimaryBarEnableCheckBox.DataBindings.Add("Checked", config, "EnableEndOfPrimaryBar", true, DataSourceUpdateMode.OnPropertyChanged);
-            EndOfPrimaryBarStartTextBox.DataBindings.Add("Enabled", config, "EnableEndOfPrimaryBar", true, DataSourceUpdateMode.OnPropertyChanged);
-            EndOfPrimaryBarEndTextBox.DataBindings.Add("Enabled", config, "EnableEndOfPrimaryBar", true, DataSourceUpdateMode.OnPropertyChanged);
+            EndOfPrimaryBarStartTextBox.DataBindings.Add("Enabled", config, "EnableEndOfPrimaryBar", true, DataSourceUpdateMode.Never);
+            EndOfPrimaryBarEndTextBox.DataBindings.Add("Enabled", config, "EnableEndOfPrimaryBar", true, DataSourceUpdateMode.Never);
         }
         private void SetEndOfPrimaryBarVisibility(bool visibility)
         {
@@ -146,8 +146,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             ControlPowerStartTextBox.DataBindings.Add("Text", config, "HighControlPower", true, DataSourceUpdateMode.OnPropertyChanged);
             ControlPowerEndTextBox.DataBindings.Add("Text", config, "LowControlPower", true, DataSourceUpdateMode.OnPropertyChanged);
             ControlPowerEnableCheckBox.DataBindings.Add("Checked", config, "EnableControlPower", true, DataSourceUpdateMode.OnPropertyChanged);
-            ControlPowerStartTextBox.DataBindings.Add("Enabled", config, "EnableControlPower", true, DataSourceUpdateMode.OnPropertyChanged);
-            ControlPowerEndTextBox.DataBindings.Add("Enabled", config, "EnableControlPower", true, DataSourceUpdateMode.OnPropertyChanged);
+            ControlPowerStartTextBox.DataBindings.Add("Enabled", config, "EnableControlPower", true, DataSourceUpdateMode.Never);
+            ControlPowerEndTextBox.DataBindings.Add("Enabled", config, "EnableControlPower", true, DataSourceUpdateMode.Never);
         }
         private void SetControlPowerVisibility(bool visibility)
         {
@@ -168,8 +168,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             LinePowerStartTextBox.DataBindings.Add("Text", config, "HighLinePower", true, DataSourceUpdateMode.OnPropertyChanged);
             LinePowerEndTextBox.DataBindings.Add("Text", config, "LowLinePower", true, DataSourceUpdateMode.OnPropertyChanged);
             LinePowerEnableCheckBox.DataBindings.Add("Checked", config, "EnableLinePower", true, DataSourceUpdateMode.OnPropertyChanged);
-            LinePowerStartTextBox.DataBindings.Add("Enabled", config, "EnableLinePower", true, DataSourceUpdateMode.OnPropertyChanged);
-            LinePowerEndTextBox.DataBindings.Add("Enabled", config, "EnableLinePower", true, DataSourceUpdateMode.OnPropertyChanged);
+            LinePowerStartTextBox.DataBindings.Add("Enabled", config, "EnableLinePower", true, DataSourceUpdateMode.Never);
+            LinePowerEndTextBox.DataBindings.Add("Enabled", config, "EnableLinePower", true, DataSourceUpdateMode.Never);
         }
         private void SetLinePowerVisibility(bool visibility)
         {
@@ -190,8 +190,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             PowerStateStartTextBox.DataBindings.Add("Text", config, "HighPowerState", true, DataSourceUpdateMode.OnPropertyChanged);
             PowerStateEndTextBox.DataBindings.Add("Text", config, "LowPowerState", true, DataSourceUpdateMode.OnPropertyChanged);
             PowerStateEnableCheckBox.DataBindings.Add("Checked", config, "EnablePowerState", true, DataSourceUpdateMode.OnPropertyChanged);
-            PowerStateStartTextBox.DataBindings.Add("Enabled", config, "EnablePowerState", true, DataSourceUpdateMode.OnPropertyChanged);
-            PowerStateEndTextBox.DataBindings.Add("Enabled", config, "EnablePowerState", true, DataSourceUpdateMode.OnPropertyChanged);
+            PowerStateStartTextBox.DataBindings.Add("Enabled", config, "EnablePowerState", true, DataSourceUpdateMode.Never);
+            PowerStateEndTextBox.DataBindings.Add("Enabled", config, "EnablePowerState", true, DataSourceUpdateMode.Never);
         }
         private void SetPowerStateVisibility(bool visibility)
         {
@@ -212,8 +212,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             PoweredStartTextBox.DataBindings.Add("Text", config, "HighPowered", true, DataSourceUpdateMode.OnPropertyChanged);
             PoweredEndTextBox.DataBindings.Add("Text", config, "LowPowered", true, DataSourceUpdateMode.OnPropertyChanged);
             PoweredEnableCheckBox.DataBindings.Add("Checked", config, "EnablePowered", true, DataSourceUpdateMode.OnPropertyChanged);
-            PoweredStartTextBox.DataBindings.Add("Enabled", config, "EnablePowered", true, DataSourceUpdateMode.OnPropertyChanged);
-            PoweredEndTextBox.DataBindings.Add("Enabled", config, "EnablePowered", true, DataSourceUpdateMode.OnPropertyChanged);
+            PoweredStartTextBox.DataBindings.Add("Enabled", config, "EnablePowered", true, DataSourceUpdateMode.Never);
+            PoweredEndTextBox.DataBindings.Add("Enabled", config, "EnablePowered", true, DataSourceUpdateMode.Never);
         }
         private void SetPoweredVisibility(bool visibility)
         {
@@ -234,8 +234,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             OperatingStartTextBox.DataBindings.Add("Text", config, "HighOperating", true, DataSourceUpdateMode.OnPropertyChanged);
             OperatingEndTextBox.DataBindings.Add("Text", config, "LowOperating", true, DataSourceUpdateMode.OnPropertyChanged);
             OperatingEnableCheckBox.DataBindings.Add("Checked", config, "EnableOperating", true, DataSourceUpdateMode.OnPropertyChanged);
-            OperatingStartTextBox.DataBindings.Add("Enabled", config, "EnableOperating", true, DataSourceUpdateMode.OnPropertyChanged);
-            OperatingEndTextBox.DataBindings.Add("Enabled", config, "EnableOperating", true, DataSourceUpdateMode.OnPropertyChanged);
+            OperatingStartTextBox.DataBindings.Add("Enabled", config, "EnableOperating", true, DataSourceUpdateMode.Never);
+            OperatingEndTextBox.DataBindings.Add("Enabled", config, "EnableOperating", true, DataSourceUpdateMode.Never);
         }
         private void SetOperatingVisibility(bool visibility)
         {
@@ -256,8 +256,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             WorkingStartTextBox.DataBindings.Add("Text", config, "HighWorking", true, DataSourceUpdateMode.OnPropertyChanged);
             WorkingEndTextBox.DataBindings.Add("Text", config, "LowWorking", true, DataSourceUpdateMode.OnPropertyChanged);
             WorkingEnableCheckBox.DataBindings.Add("Checked", config, "EnableWorking", true, DataSourceUpdateMode.OnPropertyChanged);
-            WorkingStartTextBox.DataBindings.Add("Enabled", config, "EnableWorking", true, DataSourceUpdateMode.OnPropertyChanged);
-            WorkingEndTextBox.DataBindings.Add("Enabled", config, "EnableWorking", true, DataSourceUpdateMode.OnPropertyChanged);
+            WorkingStartTextBox.DataBindings.Add("Enabled", config, "EnableWorking", true, DataSourceUpdateMode.Never);
+            WorkingEndTextBox.DataBindings.Add("Enabled", config, "EnableWorking", true, DataSourceUpdateMode.Never);
         }
         private void SetWorkingVisibility(bool visibility)
         {
@@ -278,8 +278,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             LoadedStartTextBox.DataBindings.Add("Text", config, "HighLoaded", true, DataSourceUpdateMode.OnPropertyChanged);
             LoadedEndTextBox.DataBindings.Add("Text", config, "LowLoaded", true, DataSourceUpdateMode.OnPropertyChanged);
             LoadedEnableCheckBox.DataBindings.Add("Checked", config, "EnableLoaded", true, DataSourceUpdateMode.OnPropertyChanged);
-            LoadedStartTextBox.DataBindings.Add("Enabled", config, "EnableLoaded", true, DataSourceUpdateMode.OnPropertyChanged);
-            LoadedEndTextBox.DataBindings.Add("Enabled", config, "EnableLoaded", true, DataSourceUpdateMode.OnPropertyChanged);
+            LoadedStartTextBox.DataBindings.Add("Enabled", config, "EnableLoaded", true, DataSourceUpdateMode.Never);
+            LoadedEndTextBox.DataBindings.Add("Enabled", config, "EnableLoaded", true, DataSourceUpdateMode.Never);
         }
         private void SetLoadedVisibility(bool visibility)
         {
@@ -300,8 +300,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             MaterialStartTextBox.DataBindings.Add("Text", config, "StartMaterial", true, DataSourceUpdateMode.OnPropertyChanged);
             MaterialEndTextBox.DataBindings.Add("Text", config, "EndMaterial", true, DataSourceUpdateMode.OnPropertyChanged);
             MaterialEnableCheckBox.DataBindings.Add("Checked", config, "EnableMaterial", true, DataSourceUpdateMode.OnPropertyChanged);
-            MaterialStartTextBox.DataBindings.Add("Enabled", config, "EnableMaterial", true, DataSourceUpdateMode.OnPropertyChanged);
-            MaterialEndTextBox.DataBindings.Add("Enabled", config, "EnableMaterial", true, DataSourceUpdateMode.OnPropertyChanged);
+            MaterialStartTextBox.DataBindings.Add("Enabled", config, "EnableMaterial", true, DataSourceUpdateMode.Never);
+            MaterialEndTextBox.DataBindings.Add("Enabled", config, "EnableMaterial", true, DataSourceUpdateMode.Never);
         }
         private void SetMaterialVisibility(bool visibility)
         {
@@ -322,8 +322,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             SetupIDStartTextBox.DataBindings.Add("Text", config, "StartSetupID", true, DataSourceUpdateMode.OnPropertyChanged);
             SetupIDEndTextBox.DataBindings.Add("Text", config, "EndSetupID", true, DataSourceUpdateMode.OnPropertyChanged);
             SetupIDEnableCheckBox.DataBindings.Add("Checked", config, "EnableSetupID", true, DataSourceUpdateMode.OnPropertyChanged);
-            SetupIDStartTextBox.DataBindings.Add("Enabled", config, "EnableSetupID", true, DataSourceUpdateMode.OnPropertyChanged);
-            SetupIDEndTextBox.DataBindings.Add("Enabled", config, "EnableSetupID", true, DataSourceUpdateMode.OnPropertyChanged);
+            SetupIDStartTextBox.DataBindings.Add("Enabled", config, "EnableSetupID", true, DataSourceUpdateMode.Never);
+            SetupIDEndTextBox.DataBindings.Add("Enabled", config, "EnableSetupID", true, DataSourceUpdateMode.Never);
         }
         private void SetSetupIDVisibility(bool visibility)
         {
@@ -344,8 +344,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             MaintenanceIDStartTextBox.DataBindings.Add("Text", config, "StartMaintenanceID", true, DataSourceUpdateMode.OnPropertyChanged);
             MaintenanceIDEndTextBox.DataBindings.Add("Text", config, "EndMaintenanceID", true, DataSourceUpdateMode.OnPropertyChanged);
             MaintenanceIDEnableCheckBox.DataBindings.Add("Checked", config, "EnableMaintenanceID", true, DataSourceUpdateMode.OnPropertyChanged);
-            MaintenanceIDStartTextBox.DataBindings.Add("Enabled", config, "EnableMaintenanceID", true, DataSourceUpdateMode.OnPropertyChanged);
-            MaintenanceIDEndTextBox.DataBindings.Add("Enabled", config, "EnableMaintenanceID", true, DataSourceUpdateMode.OnPropertyChanged);
+            MaintenanceIDStartTextBox.DataBindings.Add("Enabled", config, "EnableMaintenanceID", true, DataSourceUpdateMode.Never);
+            MaintenanceIDEndTextBox.DataBindings.Add("Enabled", config, "EnableMaintenanceID", true, DataSourceUpdateMode.Never);
         }
         private void SetMaintenanceIDVisibility(bool visibility)
         {
@@ -366,8 +366,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             OperatorIDStartTextBox.DataBindings.Add("Text", config, "StartOperatorID", true, DataSourceUpdateMode.OnPropertyChanged);
             OperatorIDEndTextBox.DataBindings.Add("Text", config, "EndOperatorID", true, DataSourceUpdateMode.OnPropertyChanged);
             OperatorIDEnableCheckBox.DataBindings.Add("Checked", config, "EnableOperatorID", true, DataSourceUpdateMode.OnPropertyChanged);
-            OperatorIDStartTextBox.DataBindings.Add("Enabled", config, "EnableOperatorID", true, DataSourceUpdateMode.OnPropertyChanged);
-            OperatorIDEndTextBox.DataBindings.Add("Enabled", config, "EnableOperatorID", true, DataSourceUpdateMode.OnPropertyChanged);
+            OperatorIDStartTextBox.DataBindings.Add("Enabled", config, "EnableOperatorID", true, DataSourceUpdateMode.Never);
+            OperatorIDEndTextBox.DataBindings.Add("Enabled", config, "EnableOperatorID", true, DataSourceUpdateMode.Never);
         }
         private void SetOperatorIDVisibility(bool visibility)
         {
@@ -388,8 +388,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             PalletIDStartTextBox.DataBindings.Add("Text", config, "StartPalletID", true, DataSourceUpdateMode.OnPropertyChanged);
             PalletIDEndTextBox.DataBindings.Add("Text", config, "EndPalletID", true, DataSourceUpdateMode.OnPropertyChanged);
             PalletIDEnableCheckBox.DataBindings.Add("Checked", config, "EnablePalletID", true, DataSourceUpdateMode.OnPropertyChanged);
-            PalletIDStartTextBox.DataBindings.Add("Enabled", config, "EnablePalletID", true, DataSourceUpdateMode.OnPropertyChanged);
-            PalletIDEndTextBox.DataBindings.Add("Enabled", config, "EnablePalletID", true, DataSourceUpdateMode.OnPropertyChanged);
+            PalletIDStartTextBox.DataBindings.Add("Enabled", config, "EnablePalletID", true, DataSourceUpdateMode.Never);
+            PalletIDEndTextBox.DataBindings.Add("Enabled", config, "EnablePalletID", true, DataSourceUpdateMode.Never);
         }
         private void SetPalletIDVisibility(bool visibility)
         {
@@ -415,8 +415,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             WorkHoldingIDStartTextBox.DataBindings.Add("Text", config, "StartWorkHoldingID", true, DataSourceUpdateMode.OnPropertyChanged);
             WorkHoldingIDEndTextBox.DataBindings.Add("Text", config, "EndWorkHoldingID", true, DataSourceUpdateMode.OnPropertyChanged);
             WorkHoldingIDEnableCheckBox.DataBindings.Add("Checked", config, "EnableWorkHoldingID", true, DataSourceUpdateMode.OnPropertyChanged);
-            WorkHoldingIDStartTextBox.DataBindings.Add("Enabled", config, "EnableWorkHoldingID", true, DataSourceUpdateMode.OnPropertyChanged);
-            WorkHoldingIDEndTextBox.DataBindings.Add("Enabled", config, "EnableWorkHoldingID", true, DataSourceUpdateMode.OnPropertyChanged);
+            WorkHoldingIDStartTextBox.DataBindings.Add("Enabled", config, "EnableWorkHoldingID", true, DataSourceUpdateMode.Never);
+            WorkHoldingIDEndTextBox.DataBindings.Add("Enabled", config, "EnableWorkHoldingID", true, DataSourceUpdateMode.Never);
         }
         private void SetWorkHoldingIDVisibility(bool visibility)
         {

@@ -31,8 +31,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             // Enabled follows EnableWorkOffset, so the start and end boxes grey out as soon as the
             // item is switched off. The check box gets no Enabled binding, so the item can always
             // be switched back on.
-            WorkOffsetStartTextBox.DataBindings.Add("Enabled", config, "EnableWorkOffset", true, DataSourceUpdateMode.OnPropertyChanged);
-            WorkOffsetEndTextBox.DataBindings.Add("Enabled", config, "EnableWorkOffset", true, DataSourceUpdateMode.OnPropertyChanged);
+            WorkOffsetStartTextBox.DataBindings.Add("Enabled", config, "EnableWorkOffset", true, DataSourceUpdateMode.Never);
+            WorkOffsetEndTextBox.DataBindings.Add("Enabled", config, "EnableWorkOffset", true, DataSourceUpdateMode.Never);
         }
 
         private void SetWorkOffsetVisibility(bool visibility)
@@ -50,8 +50,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             DiameterOffsetStartTextBox.DataBindings.Add("Text", config, "StartDiameterOffset", true, DataSourceUpdateMode.OnPropertyChanged);
             DiameterOffsetEndTextBox.DataBindings.Add("Text", config, "EndDiameterOffset", true, DataSourceUpdateMode.OnPropertyChanged);
             DiameterOffsetEnableCheckBox.DataBindings.Add("Checked", config, "EnableDiameterOffset", true, DataSourceUpdateMode.OnPropertyChanged);
-            DiameterOffsetStartTextBox.DataBindings.Add("Enabled", config, "EnableDiameterOffset", true, DataSourceUpdateMode.OnPropertyChanged);
-            DiameterOffsetEndTextBox.DataBindings.Add("Enabled", config, "EnableDiameterOffset", true, DataSourceUpdateMode.OnPropertyChanged);
+            DiameterOffsetStartTextBox.DataBindings.Add("Enabled", config, "EnableDiameterOffset", true, DataSourceUpdateMode.Never);
+            DiameterOffsetEndTextBox.DataBindings.Add("Enabled", config, "EnableDiameterOffset", true, DataSourceUpdateMode.Never);
         }
 
         private void SetDiameterOffsetVisibility(bool visibility)
@@ -68,8 +68,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             LengthOffsetStartTextBox.DataBindings.Add("Text", config, "StartLengthOffset", true, DataSourceUpdateMode.OnPropertyChanged);
             LengthOffsetEndTextBox.DataBindings.Add("Text", config, "EndLengthOffset", true, DataSourceUpdateMode.OnPropertyChanged);
             LengthOffsetEnableCheckBox.DataBindings.Add("Checked", config, "EnableLengthOffset", true, DataSourceUpdateMode.OnPropertyChanged);
-            LengthOffsetStartTextBox.DataBindings.Add("Enabled", config, "EnableLengthOffset", true, DataSourceUpdateMode.OnPropertyChanged);
-            LengthOffsetEndTextBox.DataBindings.Add("Enabled", config, "EnableLengthOffset", true, DataSourceUpdateMode.OnPropertyChanged);
+            LengthOffsetStartTextBox.DataBindings.Add("Enabled", config, "EnableLengthOffset", true, DataSourceUpdateMode.Never);
+            LengthOffsetEndTextBox.DataBindings.Add("Enabled", config, "EnableLengthOffset", true, DataSourceUpdateMode.Never);
         }
 
         private void SetLengthOffsetVisibility(bool visibility)
@@ -86,8 +86,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             ToolNumberStartTextBox.DataBindings.Add("Text", config, "StartToolNumber", true, DataSourceUpdateMode.OnPropertyChanged);
             ToolNumberEndTextBox.DataBindings.Add("Text", config, "EndToolNumber", true, DataSourceUpdateMode.OnPropertyChanged);
             ToolNumberEnableCheckBox.DataBindings.Add("Checked", config, "EnableToolNumber", true, DataSourceUpdateMode.OnPropertyChanged);
-            ToolNumberStartTextBox.DataBindings.Add("Enabled", config, "EnableToolNumber", true, DataSourceUpdateMode.OnPropertyChanged);
-            ToolNumberEndTextBox.DataBindings.Add("Enabled", config, "EnableToolNumber", true, DataSourceUpdateMode.OnPropertyChanged);
+            ToolNumberStartTextBox.DataBindings.Add("Enabled", config, "EnableToolNumber", true, DataSourceUpdateMode.Never);
+            ToolNumberEndTextBox.DataBindings.Add("Enabled", config, "EnableToolNumber", true, DataSourceUpdateMode.Never);
         }
 
         private void SetToolNumberVisibility(bool visibility)
@@ -104,8 +104,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             LineLabelStartTextBox.DataBindings.Add("Text", config, "StartLineLabel", true, DataSourceUpdateMode.OnPropertyChanged);
             LineLabelEndTextBox.DataBindings.Add("Text", config, "EndLineLabel", true, DataSourceUpdateMode.OnPropertyChanged);
             LineLabelEnableCheckBox.DataBindings.Add("Checked", config, "EnableLineLabel", true, DataSourceUpdateMode.OnPropertyChanged);
-            LineLabelStartTextBox.DataBindings.Add("Enabled", config, "EnableLineLabel", true, DataSourceUpdateMode.OnPropertyChanged);
-            LineLabelEndTextBox.DataBindings.Add("Enabled", config, "EnableLineLabel", true, DataSourceUpdateMode.OnPropertyChanged);
+            LineLabelStartTextBox.DataBindings.Add("Enabled", config, "EnableLineLabel", true, DataSourceUpdateMode.Never);
+            LineLabelEndTextBox.DataBindings.Add("Enabled", config, "EnableLineLabel", true, DataSourceUpdateMode.Never);
         }
 
         private void SetLineLabelVisibility(bool visibility)
@@ -122,8 +122,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             LineNumberStartTextBox.DataBindings.Add("Text", config, "StartLineNumber", true, DataSourceUpdateMode.OnPropertyChanged);
             LineNumberEndTextBox.DataBindings.Add("Text", config, "EndLineNumber", true, DataSourceUpdateMode.OnPropertyChanged);
             LineNumberEnableCheckBox.DataBindings.Add("Checked", config, "EnableLineNumber", true, DataSourceUpdateMode.OnPropertyChanged);
-            LineNumberStartTextBox.DataBindings.Add("Enabled", config, "EnableLineNumber", true, DataSourceUpdateMode.OnPropertyChanged);
-            LineNumberEndTextBox.DataBindings.Add("Enabled", config, "EnableLineNumber", true, DataSourceUpdateMode.OnPropertyChanged);
+            LineNumberStartTextBox.DataBindings.Add("Enabled", config, "EnableLineNumber", true, DataSourceUpdateMode.Never);
+            LineNumberEndTextBox.DataBindings.Add("Enabled", config, "EnableLineNumber", true, DataSourceUpdateMode.Never);
         }
 
         private void SetLineNumberVisibility(bool visibility)
@@ -140,8 +140,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             ProgramNameStartTextBox.DataBindings.Add("Text", config, "StartProgramName", true, DataSourceUpdateMode.OnPropertyChanged);
             ProgramNameEndTextBox.DataBindings.Add("Text", config, "EndProgramName", true, DataSourceUpdateMode.OnPropertyChanged);
             ProgramNameEnableCheckBox.DataBindings.Add("Checked", config, "EnableProgramName", true, DataSourceUpdateMode.OnPropertyChanged);
-            ProgramNameStartTextBox.DataBindings.Add("Enabled", config, "EnableProgramName", true, DataSourceUpdateMode.OnPropertyChanged);
-            ProgramNameEndTextBox.DataBindings.Add("Enabled", config, "EnableProgramName", true, DataSourceUpdateMode.OnPropertyChanged);
+            ProgramNameStartTextBox.DataBindings.Add("Enabled", config, "EnableProgramName", true, DataSourceUpdateMode.Never);
+            ProgramNameEndTextBox.DataBindings.Add("Enabled", config, "EnableProgramName", true, DataSourceUpdateMode.Never);
         }
 
         private void BindProgramPath(CountersConfig config)
@@ -153,8 +153,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             ProgramPathStartTextBox.DataBindings.Add("Text", config, "StartProgramPath", true, DataSourceUpdateMode.OnPropertyChanged);
             ProgramPathEndTextBox.DataBindings.Add("Text", config, "EndProgramPath", true, DataSourceUpdateMode.OnPropertyChanged);
             ProgramPathEnableCheckBox.DataBindings.Add("Checked", config, "EnableProgramPath", true, DataSourceUpdateMode.OnPropertyChanged);
-            ProgramPathStartTextBox.DataBindings.Add("Enabled", config, "EnableProgramPath", true, DataSourceUpdateMode.OnPropertyChanged);
-            ProgramPathEndTextBox.DataBindings.Add("Enabled", config, "EnableProgramPath", true, DataSourceUpdateMode.OnPropertyChanged);
+            ProgramPathStartTextBox.DataBindings.Add("Enabled", config, "EnableProgramPath", true, DataSourceUpdateMode.Never);
+            ProgramPathEndTextBox.DataBindings.Add("Enabled", config, "EnableProgramPath", true, DataSourceUpdateMode.Never);
         }
 
         private void SetProgramNameVisibility(bool visibility)
@@ -197,7 +197,7 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             // with the program name item.
             ProgramNameIgnoreTextBox.Enabled = config.EnableProgramName;
             ProgramNameIgnoreTextBox.DataBindings.Add("Text", config, "ProgramNameIgnore", true, DataSourceUpdateMode.OnPropertyChanged);
-            ProgramNameIgnoreTextBox.DataBindings.Add("Enabled", config, "EnableProgramName", true, DataSourceUpdateMode.OnPropertyChanged);
+            ProgramNameIgnoreTextBox.DataBindings.Add("Enabled", config, "EnableProgramName", true, DataSourceUpdateMode.Never);
         }
 
         private void BindProgramNumberIgnore(CountersConfig config)
@@ -211,7 +211,7 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             // Same rule as the program name ignore box: this box follows EnableProgramNumber.
             ProgramNumberIgnoreTextBox.Enabled = config.EnableProgramNumber;
             ProgramNumberIgnoreTextBox.DataBindings.Add("Text", config, "ProgramNumberIgnore", true, DataSourceUpdateMode.OnPropertyChanged);
-            ProgramNumberIgnoreTextBox.DataBindings.Add("Enabled", config, "EnableProgramNumber", true, DataSourceUpdateMode.OnPropertyChanged);
+            ProgramNumberIgnoreTextBox.DataBindings.Add("Enabled", config, "EnableProgramNumber", true, DataSourceUpdateMode.Never);
         }
 
         private void BindProgramNumber(CountersConfig config)
@@ -223,8 +223,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             ProgramNumberStartTextBox.DataBindings.Add("Text", config, "StartProgramNumber", true, DataSourceUpdateMode.OnPropertyChanged);
             ProgramNumberEndTextBox.DataBindings.Add("Text", config, "EndProgramNumber", true, DataSourceUpdateMode.OnPropertyChanged);
             ProgramNumberEnableCheckBox.DataBindings.Add("Checked", config, "EnableProgramNumber", true, DataSourceUpdateMode.OnPropertyChanged);
-            ProgramNumberStartTextBox.DataBindings.Add("Enabled", config, "EnableProgramNumber", true, DataSourceUpdateMode.OnPropertyChanged);
-            ProgramNumberEndTextBox.DataBindings.Add("Enabled", config, "EnableProgramNumber", true, DataSourceUpdateMode.OnPropertyChanged);
+            ProgramNumberStartTextBox.DataBindings.Add("Enabled", config, "EnableProgramNumber", true, DataSourceUpdateMode.Never);
+            ProgramNumberEndTextBox.DataBindings.Add("Enabled", config, "EnableProgramNumber", true, DataSourceUpdateMode.Never);
         }
 
         private void SetProgramNumberVisibility(bool visibility)
@@ -241,8 +241,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             PartIDStartTextBox.DataBindings.Add("Text", config, "StartPartID", true, DataSourceUpdateMode.OnPropertyChanged);
             PartIDEndTextBox.DataBindings.Add("Text", config, "EndPartID", true, DataSourceUpdateMode.OnPropertyChanged);
             PartIDEnableCheckBox.DataBindings.Add("Checked", config, "EnablePartID", true, DataSourceUpdateMode.OnPropertyChanged);
-            PartIDStartTextBox.DataBindings.Add("Enabled", config, "EnablePartID", true, DataSourceUpdateMode.OnPropertyChanged);
-            PartIDEndTextBox.DataBindings.Add("Enabled", config, "EnablePartID", true, DataSourceUpdateMode.OnPropertyChanged);
+            PartIDStartTextBox.DataBindings.Add("Enabled", config, "EnablePartID", true, DataSourceUpdateMode.Never);
+            PartIDEndTextBox.DataBindings.Add("Enabled", config, "EnablePartID", true, DataSourceUpdateMode.Never);
         }
 
         private void SetPartIDVisibility(bool visibility)

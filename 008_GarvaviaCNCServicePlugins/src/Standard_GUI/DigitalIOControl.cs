@@ -341,16 +341,16 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 			this.DigitalIOHighTextBox9.DataBindings.Add("Text", config[8 + index], "High", true, DataSourceUpdateMode.OnPropertyChanged);
 			this.DigitalIOHighTextBox10.DataBindings.Add("Text", config[9 + index], "High", true, DataSourceUpdateMode.OnPropertyChanged);
 
-			this.DigitalIOHighTextBox1.DataBindings.Add("Enabled", config[0 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOHighTextBox2.DataBindings.Add("Enabled", config[1 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOHighTextBox3.DataBindings.Add("Enabled", config[2 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOHighTextBox4.DataBindings.Add("Enabled", config[3 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOHighTextBox5.DataBindings.Add("Enabled", config[4 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOHighTextBox6.DataBindings.Add("Enabled", config[5 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOHighTextBox7.DataBindings.Add("Enabled", config[6 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOHighTextBox8.DataBindings.Add("Enabled", config[7 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOHighTextBox9.DataBindings.Add("Enabled", config[8 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOHighTextBox10.DataBindings.Add("Enabled", config[9 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
+			this.DigitalIOHighTextBox1.DataBindings.Add("Enabled", config[0 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOHighTextBox2.DataBindings.Add("Enabled", config[1 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOHighTextBox3.DataBindings.Add("Enabled", config[2 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOHighTextBox4.DataBindings.Add("Enabled", config[3 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOHighTextBox5.DataBindings.Add("Enabled", config[4 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOHighTextBox6.DataBindings.Add("Enabled", config[5 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOHighTextBox7.DataBindings.Add("Enabled", config[6 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOHighTextBox8.DataBindings.Add("Enabled", config[7 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOHighTextBox9.DataBindings.Add("Enabled", config[8 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOHighTextBox10.DataBindings.Add("Enabled", config[9 + index], "Enabled", true, DataSourceUpdateMode.Never);
 
 			this.DigitalIOLowTextBox1.DataBindings.Add("Text", config[0 + index], "Low", true, DataSourceUpdateMode.OnPropertyChanged);
 			this.DigitalIOLowTextBox2.DataBindings.Add("Text", config[1 + index], "Low", true, DataSourceUpdateMode.OnPropertyChanged);
@@ -363,27 +363,27 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 			this.DigitalIOLowTextBox9.DataBindings.Add("Text", config[8 + index], "Low", true, DataSourceUpdateMode.OnPropertyChanged);
 			this.DigitalIOLowTextBox10.DataBindings.Add("Text", config[9 + index], "Low", true, DataSourceUpdateMode.OnPropertyChanged);
 
-			this.DigitalIOLowTextBox1.DataBindings.Add("Enabled", config[0 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOLowTextBox2.DataBindings.Add("Enabled", config[1 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOLowTextBox3.DataBindings.Add("Enabled", config[2 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOLowTextBox4.DataBindings.Add("Enabled", config[3 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOLowTextBox5.DataBindings.Add("Enabled", config[4 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOLowTextBox6.DataBindings.Add("Enabled", config[5 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOLowTextBox7.DataBindings.Add("Enabled", config[6 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOLowTextBox8.DataBindings.Add("Enabled", config[7 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOLowTextBox9.DataBindings.Add("Enabled", config[8 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOLowTextBox10.DataBindings.Add("Enabled", config[9 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
+			this.DigitalIOLowTextBox1.DataBindings.Add("Enabled", config[0 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOLowTextBox2.DataBindings.Add("Enabled", config[1 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOLowTextBox3.DataBindings.Add("Enabled", config[2 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOLowTextBox4.DataBindings.Add("Enabled", config[3 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOLowTextBox5.DataBindings.Add("Enabled", config[4 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOLowTextBox6.DataBindings.Add("Enabled", config[5 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOLowTextBox7.DataBindings.Add("Enabled", config[6 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOLowTextBox8.DataBindings.Add("Enabled", config[7 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOLowTextBox9.DataBindings.Add("Enabled", config[8 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOLowTextBox10.DataBindings.Add("Enabled", config[9 + index], "Enabled", true, DataSourceUpdateMode.Never);
 
-			this.DigitalIOAddressNumericUpDown1.DataBindings.Add("Enabled", config[0 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOAddressNumericUpDown2.DataBindings.Add("Enabled", config[1 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOAddressNumericUpDown3.DataBindings.Add("Enabled", config[2 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOAddressNumericUpDown4.DataBindings.Add("Enabled", config[3 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOAddressNumericUpDown5.DataBindings.Add("Enabled", config[4 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOAddressNumericUpDown6.DataBindings.Add("Enabled", config[5 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOAddressNumericUpDown7.DataBindings.Add("Enabled", config[6 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOAddressNumericUpDown8.DataBindings.Add("Enabled", config[7 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOAddressNumericUpDown9.DataBindings.Add("Enabled", config[8 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-			this.DigitalIOAddressNumericUpDown10.DataBindings.Add("Enabled", config[9 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
+			this.DigitalIOAddressNumericUpDown1.DataBindings.Add("Enabled", config[0 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOAddressNumericUpDown2.DataBindings.Add("Enabled", config[1 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOAddressNumericUpDown3.DataBindings.Add("Enabled", config[2 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOAddressNumericUpDown4.DataBindings.Add("Enabled", config[3 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOAddressNumericUpDown5.DataBindings.Add("Enabled", config[4 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOAddressNumericUpDown6.DataBindings.Add("Enabled", config[5 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOAddressNumericUpDown7.DataBindings.Add("Enabled", config[6 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOAddressNumericUpDown8.DataBindings.Add("Enabled", config[7 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOAddressNumericUpDown9.DataBindings.Add("Enabled", config[8 + index], "Enabled", true, DataSourceUpdateMode.Never);
+			this.DigitalIOAddressNumericUpDown10.DataBindings.Add("Enabled", config[9 + index], "Enabled", true, DataSourceUpdateMode.Never);
 
 			if (m_DisplayAddressType)
 			{
@@ -423,16 +423,16 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 				this.DigitalIOBitComboBox10.Enabled = config[9 + index].Enabled;
 
 				// Created bit controls on the fly, bind them here.
-				this.DigitalIOBitComboBox1.DataBindings.Add("Enabled", config[0 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-				this.DigitalIOBitComboBox2.DataBindings.Add("Enabled", config[1 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-				this.DigitalIOBitComboBox3.DataBindings.Add("Enabled", config[2 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-				this.DigitalIOBitComboBox4.DataBindings.Add("Enabled", config[3 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-				this.DigitalIOBitComboBox5.DataBindings.Add("Enabled", config[4 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-				this.DigitalIOBitComboBox6.DataBindings.Add("Enabled", config[5 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-				this.DigitalIOBitComboBox7.DataBindings.Add("Enabled", config[6 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-				this.DigitalIOBitComboBox8.DataBindings.Add("Enabled", config[7 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-				this.DigitalIOBitComboBox9.DataBindings.Add("Enabled", config[8 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-				this.DigitalIOBitComboBox10.DataBindings.Add("Enabled", config[9 + index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
+				this.DigitalIOBitComboBox1.DataBindings.Add("Enabled", config[0 + index], "Enabled", true, DataSourceUpdateMode.Never);
+				this.DigitalIOBitComboBox2.DataBindings.Add("Enabled", config[1 + index], "Enabled", true, DataSourceUpdateMode.Never);
+				this.DigitalIOBitComboBox3.DataBindings.Add("Enabled", config[2 + index], "Enabled", true, DataSourceUpdateMode.Never);
+				this.DigitalIOBitComboBox4.DataBindings.Add("Enabled", config[3 + index], "Enabled", true, DataSourceUpdateMode.Never);
+				this.DigitalIOBitComboBox5.DataBindings.Add("Enabled", config[4 + index], "Enabled", true, DataSourceUpdateMode.Never);
+				this.DigitalIOBitComboBox6.DataBindings.Add("Enabled", config[5 + index], "Enabled", true, DataSourceUpdateMode.Never);
+				this.DigitalIOBitComboBox7.DataBindings.Add("Enabled", config[6 + index], "Enabled", true, DataSourceUpdateMode.Never);
+				this.DigitalIOBitComboBox8.DataBindings.Add("Enabled", config[7 + index], "Enabled", true, DataSourceUpdateMode.Never);
+				this.DigitalIOBitComboBox9.DataBindings.Add("Enabled", config[8 + index], "Enabled", true, DataSourceUpdateMode.Never);
+				this.DigitalIOBitComboBox10.DataBindings.Add("Enabled", config[9 + index], "Enabled", true, DataSourceUpdateMode.Never);
 
 				this.DigitalIOBitComboBox1.SelectedItem = config[0 + index].BitIndex;
 				this.DigitalIOBitComboBox2.SelectedItem = config[1 + index].BitIndex;
@@ -497,7 +497,7 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 				control.SelectedItem = config[index].AddressType = (string)control.Items[0];
 				this.m_SettingsChangeEventEnabledFlag = false;
 			}
-			control.DataBindings.Add("Enabled", config[index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
+			control.DataBindings.Add("Enabled", config[index], "Enabled", true, DataSourceUpdateMode.Never);
 			control.DataBindings.Add("SelectedItem", config[index], "AddressType", true, DataSourceUpdateMode.OnPropertyChanged);
 		}
 

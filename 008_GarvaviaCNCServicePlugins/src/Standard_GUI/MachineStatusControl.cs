@@ -516,7 +516,7 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 				// for the box to validate. The Initial To Idle row has only a start message, and
 				// its third cell is empty.
 				InitialToIdleStartTextBox.DataBindings.Add(@"Text", config, @"InitialToIdleStart", true, DataSourceUpdateMode.OnPropertyChanged);
-				InitialToIdleStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableInitialToIdle", true, DataSourceUpdateMode.OnPropertyChanged);
+				InitialToIdleStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableInitialToIdle", true, DataSourceUpdateMode.Never);
 				InitialToIdleEnableCheckBox.DataBindings.Add(@"Checked", config, @"EnableInitialToIdle", true, DataSourceUpdateMode.OnPropertyChanged);
 			}
 
@@ -533,8 +533,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 				CycleEnableCheckBox.DataBindings.Add(@"Checked", config, @"EnableCycle", true, DataSourceUpdateMode.OnPropertyChanged);
 				// Binding Enabled to the same flag as the check box means ticking or unticking it
 				// greys the message boxes without any handler code.
-				CycleStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableCycle", true, DataSourceUpdateMode.OnPropertyChanged);
-				CycleEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableCycle", true, DataSourceUpdateMode.OnPropertyChanged);
+				CycleStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableCycle", true, DataSourceUpdateMode.Never);
+				CycleEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableCycle", true, DataSourceUpdateMode.Never);
 			}
 
 			if (ShowPaused)
@@ -548,8 +548,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 				PausedStartTextBox.DataBindings.Add(@"Text", config, @"StartPaused", true, DataSourceUpdateMode.OnPropertyChanged);
 				PausedEndTextBox.DataBindings.Add(@"Text", config, @"EndPaused", true, DataSourceUpdateMode.OnPropertyChanged);
 				PausedEnableCheckBox.DataBindings.Add(@"Checked", config, @"EnablePaused", true, DataSourceUpdateMode.OnPropertyChanged);
-				PausedStartTextBox.DataBindings.Add(@"Enabled", config, @"EnablePaused", true, DataSourceUpdateMode.OnPropertyChanged);
-				PausedEndTextBox.DataBindings.Add(@"Enabled", config, @"EnablePaused", true, DataSourceUpdateMode.OnPropertyChanged);
+				PausedStartTextBox.DataBindings.Add(@"Enabled", config, @"EnablePaused", true, DataSourceUpdateMode.Never);
+				PausedEndTextBox.DataBindings.Add(@"Enabled", config, @"EnablePaused", true, DataSourceUpdateMode.Never);
 			}
 
 			if (ShowIdle)
@@ -563,8 +563,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 				IdleStartTextBox.DataBindings.Add(@"Text", config, @"StartIdle", true, DataSourceUpdateMode.OnPropertyChanged);
 				IdleEndTextBox.DataBindings.Add(@"Text", config, @"EndIdle", true, DataSourceUpdateMode.OnPropertyChanged);
 				IdleEnableCheckBox.DataBindings.Add(@"Checked", config, @"EnableIdle", true, DataSourceUpdateMode.OnPropertyChanged);
-				IdleStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableIdle", true, DataSourceUpdateMode.OnPropertyChanged);
-				IdleEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableIdle", true, DataSourceUpdateMode.OnPropertyChanged);
+				IdleStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableIdle", true, DataSourceUpdateMode.Never);
+				IdleEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableIdle", true, DataSourceUpdateMode.Never);
 			}
 
 			if (ShowJog)
@@ -578,8 +578,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 				JogStartTextBox.DataBindings.Add(@"Text", config, @"StartJog", true, DataSourceUpdateMode.OnPropertyChanged);
 				JogEndTextBox.DataBindings.Add(@"Text", config, @"EndJog", true, DataSourceUpdateMode.OnPropertyChanged);
 				JogEnableCheckBox.DataBindings.Add(@"Checked", config, @"EnableJog", true, DataSourceUpdateMode.OnPropertyChanged);
-				JogStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableJog", true, DataSourceUpdateMode.OnPropertyChanged);
-				JogEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableJog", true, DataSourceUpdateMode.OnPropertyChanged);
+				JogStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableJog", true, DataSourceUpdateMode.Never);
+				JogEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableJog", true, DataSourceUpdateMode.Never);
 			}
 
 			if (ShowAuto)
@@ -595,7 +595,7 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 				AutoEnableCheckBox.DataBindings.Add(@"Checked", config, @"EnableAuto", true, DataSourceUpdateMode.OnPropertyChanged);
 				AutoStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableAuto", true, 
 					DataSourceUpdateMode.OnPropertyChanged);
-				AutoEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableAuto", true, DataSourceUpdateMode.OnPropertyChanged);
+				AutoEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableAuto", true, DataSourceUpdateMode.Never);
 			}
 
 			if (ShowHandle)
@@ -609,8 +609,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 				HandleStartTextBox.DataBindings.Add(@"Text", config, @"StartHandle", true, DataSourceUpdateMode.OnPropertyChanged);
 				HandleEndTextBox.DataBindings.Add(@"Text", config, @"EndHandle", true, DataSourceUpdateMode.OnPropertyChanged);
 				HandleEnableCheckBox.DataBindings.Add(@"Checked", config, @"EnableHandle", true, DataSourceUpdateMode.OnPropertyChanged);
-				HandleStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableHandle", true, DataSourceUpdateMode.OnPropertyChanged);
-				HandleEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableHandle", true, DataSourceUpdateMode.OnPropertyChanged);
+				HandleStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableHandle", true, DataSourceUpdateMode.Never);
+				HandleEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableHandle", true, DataSourceUpdateMode.Never);
 			}
 
 			if (ShowManual)
@@ -624,8 +624,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 				ManualStartTextBox.DataBindings.Add(@"Text", config, @"StartManual", true, DataSourceUpdateMode.OnPropertyChanged);
 				ManualEndTextBox.DataBindings.Add(@"Text", config, @"EndManual", true, DataSourceUpdateMode.OnPropertyChanged);
 				ManualEnableCheckBox.DataBindings.Add(@"Checked", config, @"EnableManual", true, DataSourceUpdateMode.OnPropertyChanged);
-				ManualStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableManual", true, DataSourceUpdateMode.OnPropertyChanged);
-				ManualEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableManual", true, DataSourceUpdateMode.OnPropertyChanged);
+				ManualStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableManual", true, DataSourceUpdateMode.Never);
+				ManualEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableManual", true, DataSourceUpdateMode.Never);
 			}
 
 			if (ShowMDI)
@@ -639,8 +639,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 				MDIStartTextBox.DataBindings.Add(@"Text", config, @"StartMDI", true, DataSourceUpdateMode.OnPropertyChanged);
 				MDIEndTextBox.DataBindings.Add(@"Text", config, @"EndMDI", true, DataSourceUpdateMode.OnPropertyChanged);
 				MDIEnableCheckBox.DataBindings.Add(@"Checked", config, @"EnableMDI", true, DataSourceUpdateMode.OnPropertyChanged);
-				MDIStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableMDI", true, DataSourceUpdateMode.OnPropertyChanged);
-				MDIEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableMDI", true, DataSourceUpdateMode.OnPropertyChanged);
+				MDIStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableMDI", true, DataSourceUpdateMode.Never);
+				MDIEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableMDI", true, DataSourceUpdateMode.Never);
 			}
 
 
@@ -655,8 +655,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 				EditStartTextBox.DataBindings.Add(@"Text", config, @"StartEdit", true, DataSourceUpdateMode.OnPropertyChanged);
 				EditEndTextBox.DataBindings.Add(@"Text", config, @"EndEdit", true, DataSourceUpdateMode.OnPropertyChanged);
 				EditEnableCheckBox.DataBindings.Add(@"Checked", config, @"EnableEdit", true, DataSourceUpdateMode.OnPropertyChanged);
-				EditStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableEdit", true, DataSourceUpdateMode.OnPropertyChanged);
-				EditEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableEdit", true, DataSourceUpdateMode.OnPropertyChanged);
+				EditStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableEdit", true, DataSourceUpdateMode.Never);
+				EditEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableEdit", true, DataSourceUpdateMode.Never);
 			}
 
 
@@ -670,8 +670,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 				SingleBlockStartTextBox.DataBindings.Add(@"Text", config, @"StartSingleBlock", true, DataSourceUpdateMode.OnPropertyChanged);
 				SingleBlockEndTextBox.DataBindings.Add(@"Text", config, @"EndSingleBlock", true, DataSourceUpdateMode.OnPropertyChanged);
 				SingleBlockEnableCheckBox.DataBindings.Add(@"Checked", config, @"EnableSingleBlock", true, DataSourceUpdateMode.OnPropertyChanged);
-				SingleBlockStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableSingleBlock", true, DataSourceUpdateMode.OnPropertyChanged);
-				SingleBlockEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableSingleBlock", true, DataSourceUpdateMode.OnPropertyChanged);
+				SingleBlockStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableSingleBlock", true, DataSourceUpdateMode.Never);
+				SingleBlockEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableSingleBlock", true, DataSourceUpdateMode.Never);
 			}
 
 
@@ -686,8 +686,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 				FeedHoldStartTextBox.DataBindings.Add(@"Text", config, @"StartFeedHold", true, DataSourceUpdateMode.OnPropertyChanged);
 				FeedHoldEndTextBox.DataBindings.Add(@"Text", config, @"EndFeedHold", true, DataSourceUpdateMode.OnPropertyChanged);
 				FeedHoldEnableCheckBox.DataBindings.Add(@"Checked", config, @"EnableFeedHold", true, DataSourceUpdateMode.OnPropertyChanged);
-				FeedHoldStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableFeedHold", true, DataSourceUpdateMode.OnPropertyChanged);
-				FeedHoldEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableFeedHold", true, DataSourceUpdateMode.OnPropertyChanged);
+				FeedHoldStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableFeedHold", true, DataSourceUpdateMode.Never);
+				FeedHoldEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableFeedHold", true, DataSourceUpdateMode.Never);
 			}
 
 			if (ShowTeachPendant)
@@ -701,8 +701,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 				TeachPendantStartTextBox.DataBindings.Add(@"Text", config, @"StartTeachPendant", true, DataSourceUpdateMode.OnPropertyChanged);
 				TeachPendantEndTextBox.DataBindings.Add(@"Text", config, @"EndTeachPendant", true, DataSourceUpdateMode.OnPropertyChanged);
 				TeachPendantEnableCheckBox.DataBindings.Add(@"Checked", config, @"EnableTeachPendant", true, DataSourceUpdateMode.OnPropertyChanged);
-				TeachPendantStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableTeachPendant", true, DataSourceUpdateMode.OnPropertyChanged);
-				TeachPendantEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableTeachPendant", true, DataSourceUpdateMode.OnPropertyChanged);
+				TeachPendantStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableTeachPendant", true, DataSourceUpdateMode.Never);
+				TeachPendantEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableTeachPendant", true, DataSourceUpdateMode.Never);
 			}
 
             if (ShowHandBroken)
@@ -716,8 +716,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
                 HandBrokenStartTextBox.DataBindings.Add(@"Text", config, @"StartHandBroken", true, DataSourceUpdateMode.OnPropertyChanged);
                 HandBrokenEndTextBox.DataBindings.Add(@"Text", config, @"EndHandBroken", true, DataSourceUpdateMode.OnPropertyChanged);
                 HandBrokenEnableCheckBox.DataBindings.Add(@"Checked", config, @"EnableHandBroken", true, DataSourceUpdateMode.OnPropertyChanged);
-                HandBrokenStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableHandBroken", true, DataSourceUpdateMode.OnPropertyChanged);
-                HandBrokenEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableHandBroken", true, DataSourceUpdateMode.OnPropertyChanged);
+                HandBrokenStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableHandBroken", true, DataSourceUpdateMode.Never);
+                HandBrokenEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableHandBroken", true, DataSourceUpdateMode.Never);
             }
 
 		    if (ShowFenceBroken)
@@ -731,8 +731,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
                 FenceBrokenStartTextBox.DataBindings.Add(@"Text", config, @"StartFenceBroken", true, DataSourceUpdateMode.OnPropertyChanged);
                 FenceBrokenEndTextBox.DataBindings.Add(@"Text", config, @"EndFenceBroken", true, DataSourceUpdateMode.OnPropertyChanged);
                 FenceBrokenEnableCheckBox.DataBindings.Add(@"Checked", config, @"EnableFenceBroken", true, DataSourceUpdateMode.OnPropertyChanged);
-                FenceBrokenStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableFenceBroken", true, DataSourceUpdateMode.OnPropertyChanged);
-                FenceBrokenEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableFenceBroken", true, DataSourceUpdateMode.OnPropertyChanged);
+                FenceBrokenStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableFenceBroken", true, DataSourceUpdateMode.Never);
+                FenceBrokenEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableFenceBroken", true, DataSourceUpdateMode.Never);
 		    }
             
 			if (ShowEmergencyStop)
@@ -746,8 +746,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 				EmergencyStopStartTextBox.DataBindings.Add(@"Text", config, @"StartEmergencyStop", true, DataSourceUpdateMode.OnPropertyChanged);
 				EmergencyStopEndTextBox.DataBindings.Add(@"Text", config, @"EndEmergencyStop", true, DataSourceUpdateMode.OnPropertyChanged);
 				EmergencyStopEnableCheckBox.DataBindings.Add(@"Checked", config, @"EnableEmergencyStop", true, DataSourceUpdateMode.OnPropertyChanged);
-				EmergencyStopStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableEmergencyStop", true, DataSourceUpdateMode.OnPropertyChanged);
-				EmergencyStopEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableEmergencyStop", true, DataSourceUpdateMode.OnPropertyChanged);
+				EmergencyStopStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableEmergencyStop", true, DataSourceUpdateMode.Never);
+				EmergencyStopEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableEmergencyStop", true, DataSourceUpdateMode.Never);
 			}
 
 
@@ -762,8 +762,8 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
 				AlarmStartTextBox.DataBindings.Add(@"Text", config, @"StartAlarm", true, DataSourceUpdateMode.OnPropertyChanged);
 				AlarmEndTextBox.DataBindings.Add(@"Text", config, @"EndAlarm", true, DataSourceUpdateMode.OnPropertyChanged);
 				AlarmEnableCheckBox.DataBindings.Add(@"Checked", config, @"EnableAlarm", true, DataSourceUpdateMode.OnPropertyChanged);
-				AlarmStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableAlarm", true, DataSourceUpdateMode.OnPropertyChanged);
-				AlarmEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableAlarm", true, DataSourceUpdateMode.OnPropertyChanged);
+				AlarmStartTextBox.DataBindings.Add(@"Enabled", config, @"EnableAlarm", true, DataSourceUpdateMode.Never);
+				AlarmEndTextBox.DataBindings.Add(@"Enabled", config, @"EnableAlarm", true, DataSourceUpdateMode.Never);
 			}
 
 

@@ -485,29 +485,29 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             // The Enabled bindings tie each field to the entry's Enabled property. Ticking the
             // row's checkbox, which is bound to that same property, then enables or disables the
             // fields without further code, whenever the entry reports the change.
-            this.TagTextBox1.DataBindings.Add("Enabled", config[index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.TagTextBox2.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.TagTextBox3.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.TagTextBox4.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.TagTextBox5.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.TagTextBox6.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.TagTextBox7.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.TagTextBox8.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.TagTextBox9.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.TagTextBox10.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
+            this.TagTextBox1.DataBindings.Add("Enabled", config[index], "Enabled", true, DataSourceUpdateMode.Never);
+            this.TagTextBox2.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.Never);
+            this.TagTextBox3.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.Never);
+            this.TagTextBox4.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.Never);
+            this.TagTextBox5.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.Never);
+            this.TagTextBox6.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.Never);
+            this.TagTextBox7.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.Never);
+            this.TagTextBox8.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.Never);
+            this.TagTextBox9.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.Never);
+            this.TagTextBox10.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.Never);
 
             // Browse buttons carry only an Enabled binding; whether they are shown is decided by
             // BrowseVisible alone.
-            this.BrowseItem1Button.DataBindings.Add("Enabled", config[index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.BrowseItem2Button.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.BrowseItem3Button.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.BrowseItem4Button.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.BrowseItem5Button.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.BrowseItem6Button.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.BrowseItem7Button.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.BrowseItem8Button.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.BrowseItem9Button.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.BrowseItem10Button.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
+            this.BrowseItem1Button.DataBindings.Add("Enabled", config[index], "Enabled", true, DataSourceUpdateMode.Never);
+            this.BrowseItem2Button.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.Never);
+            this.BrowseItem3Button.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.Never);
+            this.BrowseItem4Button.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.Never);
+            this.BrowseItem5Button.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.Never);
+            this.BrowseItem6Button.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.Never);
+            this.BrowseItem7Button.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.Never);
+            this.BrowseItem8Button.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.Never);
+            this.BrowseItem9Button.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.Never);
+            this.BrowseItem10Button.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.Never);
 
             // ValueBindings
 #pragma warning disable 612, 618
@@ -522,16 +522,16 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             this.ValueTextBox9.DataBindings.Add("Text", config[index + 8], "Value", true, DataSourceUpdateMode.OnPropertyChanged);
             this.ValueTextBox10.DataBindings.Add("Text", config[index + 9], "Value", true, DataSourceUpdateMode.OnPropertyChanged);
 
-            this.ValueTextBox1.DataBindings.Add("Enabled", config[index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.ValueTextBox2.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.ValueTextBox3.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.ValueTextBox4.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.ValueTextBox5.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.ValueTextBox6.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.ValueTextBox7.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.ValueTextBox8.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.ValueTextBox9.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.ValueTextBox10.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
+            this.ValueTextBox1.DataBindings.Add("Enabled", config[index], "Enabled", true, DataSourceUpdateMode.Never);
+            this.ValueTextBox2.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.Never);
+            this.ValueTextBox3.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.Never);
+            this.ValueTextBox4.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.Never);
+            this.ValueTextBox5.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.Never);
+            this.ValueTextBox6.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.Never);
+            this.ValueTextBox7.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.Never);
+            this.ValueTextBox8.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.Never);
+            this.ValueTextBox9.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.Never);
+            this.ValueTextBox10.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.Never);
 
             // StartBindings
             this.StartTextBox1.DataBindings.Add("Text", config[index], "Start", true, DataSourceUpdateMode.OnPropertyChanged);
@@ -545,16 +545,16 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             this.StartTextBox9.DataBindings.Add("Text", config[index + 8], "Start", true, DataSourceUpdateMode.OnPropertyChanged);
             this.StartTextBox10.DataBindings.Add("Text", config[index + 9], "Start", true, DataSourceUpdateMode.OnPropertyChanged);
             
-            this.StartTextBox1.DataBindings.Add("Enabled", config[index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.StartTextBox2.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.StartTextBox3.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.StartTextBox4.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.StartTextBox5.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.StartTextBox6.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.StartTextBox7.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.StartTextBox8.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.StartTextBox9.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.StartTextBox10.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
+            this.StartTextBox1.DataBindings.Add("Enabled", config[index], "Enabled", true, DataSourceUpdateMode.Never);
+            this.StartTextBox2.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.Never);
+            this.StartTextBox3.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.Never);
+            this.StartTextBox4.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.Never);
+            this.StartTextBox5.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.Never);
+            this.StartTextBox6.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.Never);
+            this.StartTextBox7.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.Never);
+            this.StartTextBox8.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.Never);
+            this.StartTextBox9.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.Never);
+            this.StartTextBox10.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.Never);
 
             // EndBindings
             this.EndTextBox1.DataBindings.Add("Text", config[index], "End", true, DataSourceUpdateMode.OnPropertyChanged);
@@ -568,16 +568,16 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             this.EndTextBox9.DataBindings.Add("Text", config[index + 8], "End", true, DataSourceUpdateMode.OnPropertyChanged);
             this.EndTextBox10.DataBindings.Add("Text", config[index + 9], "End", true, DataSourceUpdateMode.OnPropertyChanged);
 
-            this.EndTextBox1.DataBindings.Add("Enabled", config[index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.EndTextBox2.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.EndTextBox3.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.EndTextBox4.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.EndTextBox5.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.EndTextBox6.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.EndTextBox7.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.EndTextBox8.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.EndTextBox9.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.EndTextBox10.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
+            this.EndTextBox1.DataBindings.Add("Enabled", config[index], "Enabled", true, DataSourceUpdateMode.Never);
+            this.EndTextBox2.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.Never);
+            this.EndTextBox3.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.Never);
+            this.EndTextBox4.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.Never);
+            this.EndTextBox5.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.Never);
+            this.EndTextBox6.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.Never);
+            this.EndTextBox7.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.Never);
+            this.EndTextBox8.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.Never);
+            this.EndTextBox9.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.Never);
+            this.EndTextBox10.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.Never);
 
 #pragma warning restore 612, 618
             // EmptyTagOutputBindings
@@ -592,16 +592,16 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             this.EmptyTagOutputTextBox9.DataBindings.Add("Text", config[index + 8], "EmptyValue", true, DataSourceUpdateMode.OnPropertyChanged);
             this.EmptyTagOutputTextBox10.DataBindings.Add("Text", config[index + 9], "EmptyValue", true, DataSourceUpdateMode.OnPropertyChanged);
 
-            this.EmptyTagOutputTextBox1.DataBindings.Add("Enabled", config[index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.EmptyTagOutputTextBox2.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.EmptyTagOutputTextBox3.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.EmptyTagOutputTextBox4.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.EmptyTagOutputTextBox5.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.EmptyTagOutputTextBox6.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.EmptyTagOutputTextBox7.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.EmptyTagOutputTextBox8.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.EmptyTagOutputTextBox9.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            this.EmptyTagOutputTextBox10.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
+            this.EmptyTagOutputTextBox1.DataBindings.Add("Enabled", config[index], "Enabled", true, DataSourceUpdateMode.Never);
+            this.EmptyTagOutputTextBox2.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.Never);
+            this.EmptyTagOutputTextBox3.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.Never);
+            this.EmptyTagOutputTextBox4.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.Never);
+            this.EmptyTagOutputTextBox5.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.Never);
+            this.EmptyTagOutputTextBox6.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.Never);
+            this.EmptyTagOutputTextBox7.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.Never);
+            this.EmptyTagOutputTextBox8.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.Never);
+            this.EmptyTagOutputTextBox9.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.Never);
+            this.EmptyTagOutputTextBox10.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.Never);
 
             // ItemEnableCheckBoxBindings
             this.ItemEnableCheckBox1.DataBindings.Add("Checked", config[index], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);

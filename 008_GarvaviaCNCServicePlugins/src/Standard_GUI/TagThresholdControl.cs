@@ -325,28 +325,28 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             TagTextBox10.DataBindings.Add("Text", config[index + 9], m_DefaultTagTitle, true, DataSourceUpdateMode.OnPropertyChanged);
 
             // Tag enables
-            TagTextBox1.DataBindings.Add("Enabled", config[index + 0], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            TagTextBox2.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            TagTextBox3.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            TagTextBox4.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            TagTextBox5.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            TagTextBox6.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            TagTextBox7.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            TagTextBox8.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            TagTextBox9.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            TagTextBox10.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
+            TagTextBox1.DataBindings.Add("Enabled", config[index + 0], "Enabled", true, DataSourceUpdateMode.Never);
+            TagTextBox2.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.Never);
+            TagTextBox3.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.Never);
+            TagTextBox4.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.Never);
+            TagTextBox5.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.Never);
+            TagTextBox6.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.Never);
+            TagTextBox7.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.Never);
+            TagTextBox8.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.Never);
+            TagTextBox9.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.Never);
+            TagTextBox10.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.Never);
 
             // Browse buttons - update enable state with other tag attributes
-            BrowseItem1Button.DataBindings.Add("Enabled", config[index + 0], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            BrowseItem2Button.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            BrowseItem3Button.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            BrowseItem4Button.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            BrowseItem5Button.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            BrowseItem6Button.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            BrowseItem7Button.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            BrowseItem8Button.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            BrowseItem9Button.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            BrowseItem10Button.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
+            BrowseItem1Button.DataBindings.Add("Enabled", config[index + 0], "Enabled", true, DataSourceUpdateMode.Never);
+            BrowseItem2Button.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.Never);
+            BrowseItem3Button.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.Never);
+            BrowseItem4Button.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.Never);
+            BrowseItem5Button.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.Never);
+            BrowseItem6Button.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.Never);
+            BrowseItem7Button.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.Never);
+            BrowseItem8Button.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.Never);
+            BrowseItem9Button.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.Never);
+            BrowseItem10Button.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.Never);
 
             // Threshold Delta
             ThresholdNumericUpDown1.DataBindings.Add("Value", config[index + 0], "ThresholdDelta", true, DataSourceUpdateMode.OnPropertyChanged);
@@ -359,16 +359,16 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             ThresholdNumericUpDown8.DataBindings.Add("Value", config[index + 7], "ThresholdDelta", true, DataSourceUpdateMode.OnPropertyChanged);
             ThresholdNumericUpDown9.DataBindings.Add("Value", config[index + 8], "ThresholdDelta", true, DataSourceUpdateMode.OnPropertyChanged);
             ThresholdNumericUpDown10.DataBindings.Add("Value", config[index + 9], "ThresholdDelta", true, DataSourceUpdateMode.OnPropertyChanged);
-            ThresholdNumericUpDown1.DataBindings.Add("Enabled", config[index + 0], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            ThresholdNumericUpDown2.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            ThresholdNumericUpDown3.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            ThresholdNumericUpDown4.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            ThresholdNumericUpDown5.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            ThresholdNumericUpDown6.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            ThresholdNumericUpDown7.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            ThresholdNumericUpDown8.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            ThresholdNumericUpDown9.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            ThresholdNumericUpDown10.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
+            ThresholdNumericUpDown1.DataBindings.Add("Enabled", config[index + 0], "Enabled", true, DataSourceUpdateMode.Never);
+            ThresholdNumericUpDown2.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.Never);
+            ThresholdNumericUpDown3.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.Never);
+            ThresholdNumericUpDown4.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.Never);
+            ThresholdNumericUpDown5.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.Never);
+            ThresholdNumericUpDown6.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.Never);
+            ThresholdNumericUpDown7.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.Never);
+            ThresholdNumericUpDown8.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.Never);
+            ThresholdNumericUpDown9.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.Never);
+            ThresholdNumericUpDown10.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.Never);
 
             // Output
             OutputTextBox1.DataBindings.Add("Text", config[index + 0], "Output", true, DataSourceUpdateMode.OnPropertyChanged);
@@ -381,16 +381,16 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
             OutputTextBox8.DataBindings.Add("Text", config[index + 7], "Output", true, DataSourceUpdateMode.OnPropertyChanged);
             OutputTextBox9.DataBindings.Add("Text", config[index + 8], "Output", true, DataSourceUpdateMode.OnPropertyChanged);
             OutputTextBox10.DataBindings.Add("Text", config[index + 9], "Output", true, DataSourceUpdateMode.OnPropertyChanged);
-            OutputTextBox1.DataBindings.Add("Enabled", config[index + 0], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            OutputTextBox2.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            OutputTextBox3.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            OutputTextBox4.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            OutputTextBox5.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            OutputTextBox6.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            OutputTextBox7.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            OutputTextBox8.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            OutputTextBox9.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-            OutputTextBox10.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
+            OutputTextBox1.DataBindings.Add("Enabled", config[index + 0], "Enabled", true, DataSourceUpdateMode.Never);
+            OutputTextBox2.DataBindings.Add("Enabled", config[index + 1], "Enabled", true, DataSourceUpdateMode.Never);
+            OutputTextBox3.DataBindings.Add("Enabled", config[index + 2], "Enabled", true, DataSourceUpdateMode.Never);
+            OutputTextBox4.DataBindings.Add("Enabled", config[index + 3], "Enabled", true, DataSourceUpdateMode.Never);
+            OutputTextBox5.DataBindings.Add("Enabled", config[index + 4], "Enabled", true, DataSourceUpdateMode.Never);
+            OutputTextBox6.DataBindings.Add("Enabled", config[index + 5], "Enabled", true, DataSourceUpdateMode.Never);
+            OutputTextBox7.DataBindings.Add("Enabled", config[index + 6], "Enabled", true, DataSourceUpdateMode.Never);
+            OutputTextBox8.DataBindings.Add("Enabled", config[index + 7], "Enabled", true, DataSourceUpdateMode.Never);
+            OutputTextBox9.DataBindings.Add("Enabled", config[index + 8], "Enabled", true, DataSourceUpdateMode.Never);
+            OutputTextBox10.DataBindings.Add("Enabled", config[index + 9], "Enabled", true, DataSourceUpdateMode.Never);
 
             // Check related enables
             ItemEnableCheckBox1.DataBindings.Add("Checked", config[index + 0], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);

@@ -298,10 +298,10 @@ namespace Garvavia.CNCService.Plugins.Standard_GUI
                 // These four bindings follow the entry's Enabled flag. When the entry raises
                 // change notifications, ticking the checkbox below enables or disables the rest of
                 // the row.
-                state.DataBindings.Add("Enabled", config[i], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-                variable.DataBindings.Add("Enabled", config[i], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-                start.DataBindings.Add("Enabled", config[i], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
-                end.DataBindings.Add("Enabled", config[i], "Enabled", true, DataSourceUpdateMode.OnPropertyChanged);
+                state.DataBindings.Add("Enabled", config[i], "Enabled", true, DataSourceUpdateMode.Never);
+                variable.DataBindings.Add("Enabled", config[i], "Enabled", true, DataSourceUpdateMode.Never);
+                start.DataBindings.Add("Enabled", config[i], "Enabled", true, DataSourceUpdateMode.Never);
+                end.DataBindings.Add("Enabled", config[i], "Enabled", true, DataSourceUpdateMode.Never);
 
                 // OnPropertyChanged writes each edit into the entry right away instead of on
                 // validation.

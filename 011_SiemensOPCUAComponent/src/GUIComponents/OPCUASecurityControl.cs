@@ -71,7 +71,7 @@ namespace SiemensOPCUAComponent.GUIComponents
             UserCheckBox.DataBindings.Add("Checked", config, "UserEnabled", true, DataSourceUpdateMode.OnPropertyChanged);
             UserNameTextBox.DataBindings.Add("Text", config, "UserName", true, DataSourceUpdateMode.OnPropertyChanged);
             PasswordTextBox.DataBindings.Add("Text", config, "Password", true, DataSourceUpdateMode.OnPropertyChanged);
-            SecurityGroupBox.DataBindings.Add("Enabled", config, "UserEnabled", true, DataSourceUpdateMode.OnPropertyChanged);
+            SecurityGroupBox.DataBindings.Add("Enabled", config, "UserEnabled", true, DataSourceUpdateMode.Never);
             UserNameTextBox.TextChanged -= AnyTextBox_TextChanged;
             UserNameTextBox.TextChanged += AnyTextBox_TextChanged;
             PasswordTextBox.TextChanged -= AnyTextBox_TextChanged;
