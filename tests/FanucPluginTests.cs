@@ -33,10 +33,15 @@ namespace Garvavia.Tests
         public void CyclingMachineReportsCycleProgramAndPartCount()
         {
             Assert.Equal("Fanuc FOCAS Machine", PluginRun.Load("FanucFocasComponent.dll").GetProtocolInformation().Name);
-            SimulatedMachines.Set("127.0.0.1:18193", "run = 3", "aut = 1", "program = O1234", "parts = 5");
-            using (var polling = new PluginRun("FanucFocasComponent.dll", Machine(18193)))
+            // The diameter offset is reported without tool numbers being on.
+            DeviceConfig config = Machine(18193);
+            config["DiameterOffsetEnable"] = "True";
+            config["StartDiameterOffset"] = @"DIAMETER \Value";
+            SimulatedMachines.Set("127.0.0.1:18193", "run = 3", "aut = 1", "program = O1234", "parts = 5", "#4307 = 12");
+            using (var polling = new PluginRun("FanucFocasComponent.dll", config))
             {
-                string received = polling.WaitFor("CYCLE", "PROGRAM", "NAME", "PARTS");
+                string received = polling.WaitFor("CYCLE", "PROGRAM", "NAME", "PARTS", "DIAMETER");
+                Assert.Contains("DIAMETER 12\r\n", received);
                 Assert.Contains("CYCLE\r\n", received);
                 Assert.Contains("PROGRAM 1234\r\n", received);
                 Assert.Contains("NAME O1234\r\n", received);

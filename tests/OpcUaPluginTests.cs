@@ -42,8 +42,12 @@ namespace Garvavia.Tests
         [Fact]
         public void OpcUaTerminalReadsEnabledTagsAndLogsAnUnknownNode()
         {
-            Server("opc.tcp://localhost:4840/tags");
+            // A variable holding no value is skipped; it neither ends the poll nor reports an error.
+            Server("opc.tcp://localhost:4840/tags").Add("ns=2;s=Line", "ns=2;s=Line/Empty", "Empty", 0).Value = new Opc.Ua.Variant(null);
             DeviceConfig config = Machine("opc.tcp://localhost:4840/tags");
+            config["TagEnable3"] = "True";
+            config["Tag3"] = "ns=2;s=Line/Empty";
+            config["Start3"] = @"EMPTY \Value";
             config["TagEnable0"] = "True";
             config["Tag0"] = "ns=2;s=Line/Speed";
             config["Start0"] = @"SPEED \Value";
@@ -64,6 +68,7 @@ namespace Garvavia.Tests
                 // The unknown node only logs: no tag message and no error state.
                 Assert.Contains(run.Logs, l => l.StartsWith("Failed to read tag ID '2', with tag text: 'ns=2;s=Line/Door'"));
                 Assert.DoesNotContain("DOOR", received);
+                Assert.DoesNotContain("EMPTY", received);
                 Assert.DoesNotContain("OPCERR", received);
                 Assert.True(run.Responding);
             }

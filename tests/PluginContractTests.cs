@@ -23,11 +23,18 @@ namespace Garvavia.Tests
             config["EndCycle"] = "CE";
             config["PartCountEnable"] = "True";
             config["PartCount"] = @"GP \Delta";
+            config["ProgramNameEnable"] = "True";
+            config["StartProgramName"] = @"PS \Value";
+            config["EndProgramName"] = @"PE \Value";
             config["Enabled0"] = "True";
             config["Tag0"] = "door";
             config["Value0"] = "open";
             config["Start0"] = "DOOR OPEN";
             config["End0"] = "DOOR SHUT";
+            config["Enabled1"] = "True";
+            config["Tag1"] = "temperature";
+            config["Start1"] = @"TEMP \ScaledValue(0.5)";
+            config["End1"] = @"TEMP WAS \ScaledValue(0.5)";
             config["ThresholdTagEnable1"] = "True";
             config["ThresholdTag1"] = "load";
             config["ThresholdOutput1"] = @"LOAD \Value";
@@ -45,17 +52,25 @@ namespace Garvavia.Tests
             var machine = new DeviceStateMachine();
             machine.InitializeStateMachine(ref status, ref connection);
             machine.InitializePartCount(ref counters);
+            machine.InitializeProgramName(ref counters);
 
             Assert.Equal("READY\r\n", machine.StatusState.ChangeStateTo(MachineState.Idle));
             Assert.Equal("CS\r\n", machine.StatusState.ChangeStateTo(MachineState.Cycle));
             // An unconfigured state counts as Idle: the cycle ends and Idle starts.
             Assert.Equal("CE\r\nIDLE\r\n", machine.StatusState.ChangeStateTo(MachineState.Jog));
+            Assert.Equal(string.Empty, machine.StatusState.ChangeStateTo(MachineState.Jog));
             Assert.Equal("MSNR\r\n", machine.StatusState.ChangeStateTo(MachineState.NoResponse));
 
             // \Delta: the first count is the baseline, later ones report the difference.
             Assert.Equal(string.Empty, machine.PartCountState.ChangeStateTo("10"));
             Assert.Equal("GP 3\r\n", machine.PartCountState.ChangeStateTo("13"));
             Assert.Equal(string.Empty, machine.PartCountState.ChangeStateTo("13"));
+
+            // The end line closes the old program; after a reset the same program is reported again.
+            Assert.Equal("PS O1\r\n", machine.ProgramNameState.ChangeStateTo("O1"));
+            Assert.Equal("PE O1\r\nPS O2\r\n", machine.ProgramNameState.ChangeStateTo("O2"));
+            machine.Reset();
+            Assert.Equal("PS O2\r\n", machine.ProgramNameState.ChangeStateTo("O2"));
         }
 
         [Fact]
@@ -73,6 +88,19 @@ namespace Garvavia.Tests
             Assert.Equal("DOOR OPEN\r\n", machine.ChangeTagStateTo(0, "open"));
             Assert.Equal("DOOR SHUT\r\n", machine.ChangeTagStateTo(0, "ajar"));
             Assert.Equal(string.Empty, machine.ChangeTagStateTo(0, "closed"));
+
+            // Plain mode: the end line scales the old reading, with the factor read alike in any locale.
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal("TEMP 20\r\n", machine.ChangeTagStateTo(1, "40"));
+                Assert.Equal("TEMP WAS 20\r\nTEMP 30\r\n", machine.ChangeTagStateTo(1, "60"));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
 
             // Threshold: reported first, then only past the 10 % change.
             Assert.Equal("LOAD 50\r\n", machine.ChangeThresholdStateTo(0, 50));
