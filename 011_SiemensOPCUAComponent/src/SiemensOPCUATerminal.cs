@@ -74,7 +74,7 @@ namespace SiemensOPCUAComponent
                 OnLogTrace("ex.Message: {0}", ex.Message);
                 OnLogTrace("ex.Result.AdditionalInfo: {0}", ex.Result.AdditionalInfo);
 
-                if (ex.StatusCode == 0x80200000u)
+                if (ex.StatusCode == StatusCodes.BadIdentityTokenInvalid)
                 {
                     // Bad Username / PWD
                     OnLogError("Bad User Name / Password. OPCUA Server actively rejected connection.");
@@ -83,7 +83,7 @@ namespace SiemensOPCUAComponent
                     string message = m_StateMachine.StatusState.ChangeStateTo(MachineState.NoResponse);
                     OnMessageReceived(message);
                 }
-                else if (ex.StatusCode == 0x80820000u)
+                else if (ex.StatusCode == StatusCodes.BadTcpInternalError)
                 {
                     // Wrong address(Port, Wrong IP, no port)
                     OnLogError("Connection error. TCP/IP connection failure");
@@ -95,7 +95,7 @@ namespace SiemensOPCUAComponent
                     // Disconnect
                     m_Device.Disconnect();
                 }
-                else if (ex.StatusCode == 0x80100000u || ex.StatusCode == 0x80AE0000u)
+                else if (ex.StatusCode == StatusCodes.BadTooManyOperations || ex.StatusCode == StatusCodes.BadConnectionClosed)
                 {
                     // Likely Certificate issues
                     OnLogError("OPCUA Server actively rejected connection.");

@@ -143,7 +143,7 @@ namespace OPCUAComponent.GUIComponents
                 // The error is shown, then either branch ends the load with whatever has been
                 // listed so far, and the session is still closed below.
                 MessageBox.Show(this, exception.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                if (exception.StatusCode != 0x80820000u)
+                if (exception.StatusCode != StatusCodes.BadTcpInternalError)
                 {
                     return;
                 }
