@@ -70,7 +70,7 @@ namespace Garvavia.CNCService.Plugins {
 
             string match, scale;
             double scalerValue;
-            double idk;
+            double numericValue;
             string scaledValue;
             foreach(var item in matchResults) {
                 match = item.ToString();
@@ -78,12 +78,12 @@ namespace Garvavia.CNCService.Plugins {
 
                 scalerValue = 0.0;
                 if(double.TryParse(scale, NumberStyles.Float, CultureInfo.InvariantCulture, out scalerValue)) {
-                        idk = 0.0;
+                        numericValue = 0.0;
                         scaledValue = string.Empty;
-                        if(double.TryParse(value, out idk)) {
+                        if(double.TryParse(value, out numericValue)) {
                             // The product is formatted with the current culture, so the decimal
                             // separator follows the host's locale.
-                            scaledValue = (scalerValue * idk).ToString();    
+                            scaledValue = (scalerValue * numericValue).ToString();    
                         } else {
                             scaledValue = value;
                         }

@@ -100,11 +100,9 @@ namespace Garvavia.CNCService.Plugins.State_Machines {
         /// </summary>
         private double MaxOfFloatingWindow() {
             double max = double.NegativeInfinity;
-            double temp;
             foreach(double item in m_ValueBuffer) {
-                temp = item;
-                if(temp > max) {
-                    max = temp;
+                if(item > max) {
+                    max = item;
                 }
             }
             return max;
