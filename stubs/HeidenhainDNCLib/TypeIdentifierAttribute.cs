@@ -1,6 +1,6 @@
 // Stand-in for the Heidenhain DNC COM library (HeidenhainDNCLib): in this assembly the [TypeIdentifier] marks of
-// 004's HeidenhainDNCLib.cs name this plain attribute instead of System.Runtime.InteropServices' one, so that the
-// compiler of 004 sees ordinary types here rather than embedded interop types it would hide.
+// HeidenhainRPCComponent's HeidenhainDNCLib.cs name this plain attribute instead of System.Runtime.InteropServices' one, so that the
+// compiler of HeidenhainRPCComponent sees ordinary types here rather than embedded interop types it would hide.
 using System;
 
 namespace HeidenhainDNCLib

@@ -1,6 +1,7 @@
 // Stand-in for the OPC UA client library (namespace Opc.Ua): the client settings, certificate
-// validator, identity and endpoint types that 005 and 011 build before they open a session. The
-// stand-in server exchanges no certificates, so these settings are kept but change nothing.
+// validator, identity and endpoint types that OPCUAComponent and SiemensOPCUAComponent build before
+// they open a session. The stand-in server exchanges no certificates, so these settings are kept but
+// change nothing.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,6 +1,6 @@
-// Stand-in for the OPC UA client library (namespace Opc.Ua.Client): the session 005 and 011 open,
-// read and browse through. It talks to the StandInServer of the endpoint URL instead of a network
-// server.
+// Stand-in for the OPC UA client library (namespace Opc.Ua.Client): the session OPCUAComponent and
+// SiemensOPCUAComponent open, read and browse through. It talks to the StandInServer of the endpoint
+// URL instead of a network server.
 using System;
 using System.Collections.Generic;
 using System.Threading;

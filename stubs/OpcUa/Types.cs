@@ -1,5 +1,5 @@
 // Stand-in for the OPC UA client library (namespace Opc.Ua): the node, value and status types that
-// 005 OPCUAComponent and 011 SiemensOPCUAComponent use, written from their calls. No registry here
+// OPCUAComponent and SiemensOPCUAComponent use, written from their calls. No registry here
 // serves the real library. The server side is StandInServer.cs.
 using System;
 using System.Collections.Generic;
@@ -164,8 +164,8 @@ namespace Opc.Ua
     }
 
     /// <summary>
-    /// Status codes: the top bit marks a bad one. The four that 011 SiemensOPCUATerminal compares as
-    /// numbers carry those numbers (with the meaning 005 gives the same names).
+    /// Status codes: the top bit marks a bad one. Those that the plug-ins compare carry the
+    /// library's numbers.
     /// </summary>
     public enum StatusCodes : uint
     {
