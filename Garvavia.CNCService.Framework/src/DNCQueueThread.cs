@@ -27,7 +27,7 @@ namespace Garvavia.CNCService.Framework
         /// <summary>
         /// Volatile so the worker sees a Stop request made on another thread without taking a lock.
         /// </summary>
-        private volatile bool m_QuiteFlag;
+        private volatile bool m_QuitFlag;
 
         public event EventHandler<DeviceMessageEventArgs> MessageSent;
         public event EventHandler<DeviceLogEventArgs> LogFailureSent;
@@ -55,7 +55,7 @@ namespace Garvavia.CNCService.Framework
 
         public void Stop()
         {
-            m_QuiteFlag = true;
+            m_QuitFlag = true;
             // Wakes the worker if it is blocked waiting for messages, so it can see the quit flag
             // and exit.
             m_SendingFlag.Set();
@@ -108,7 +108,7 @@ namespace Garvavia.CNCService.Framework
             {
                 do
                 {
-                    if (m_QuiteFlag)
+                    if (m_QuitFlag)
                         break;
 
                     int numberOfMessagesToSend;
@@ -125,11 +125,11 @@ namespace Garvavia.CNCService.Framework
                         {
                             numberOfMessagesToSend = m_MessagesToSend.Count;
                         }
-                        if (numberOfMessagesToSend == 0 && !m_QuiteFlag)
+                        if (numberOfMessagesToSend == 0 && !m_QuitFlag)
                             m_SendingFlag.WaitOne();
                     }
 
-                    if (m_QuiteFlag)
+                    if (m_QuitFlag)
                         break;
 
                     var message = new GarvaviaDNCMessage();
@@ -145,7 +145,7 @@ namespace Garvavia.CNCService.Framework
                     
                     SendMessage(message.Message, message.GarvaviaIPAddress, message.GarvaviaPortNumber, message.MachineID);                   
 
-                } while (!m_QuiteFlag);
+                } while (!m_QuitFlag);
             }
             catch (ThreadAbortException)
             {

@@ -17,9 +17,9 @@ namespace Garvavia.Threading
         /// <summary>
         /// Volatile because it is written by Stop and read by the worker loop without a lock.
         /// </summary>
-        private volatile bool m_QuiteFlag;
+        private volatile bool m_QuitFlag;
         private T m_ItemsToProcess = default(T);
-        private volatile bool m_WaitingForProccessing;
+        private volatile bool m_WaitingForProcessing;
 
         /// <summary>
         /// Thread does not run until Start is called.
@@ -36,7 +36,7 @@ namespace Garvavia.Threading
 
         public bool WaitingForMessage
         {
-            get { return m_WaitingForProccessing; }
+            get { return m_WaitingForProcessing; }
         }
 
         /// <summary>
@@ -95,9 +95,9 @@ namespace Garvavia.Threading
                     if (item == null)
                     {
                         // Wait on this guy
-                        m_WaitingForProccessing = true;
+                        m_WaitingForProcessing = true;
                         m_ProcessingFlag.WaitOne();
-                        m_WaitingForProccessing = false;
+                        m_WaitingForProcessing = false;
                     }
                     item = GetItemFromQueue();
 
@@ -106,9 +106,9 @@ namespace Garvavia.Threading
                     OnProcessItem(item);
                     OnProcessSuccess(item);
                 }
-                catch (ThreadAbortException e) { m_QuiteFlag = true; }
+                catch (ThreadAbortException e) { m_QuitFlag = true; }
                 catch (Exception exc) { OnErrorProcessing(item, exc); }
-            } while (!m_QuiteFlag);
+            } while (!m_QuitFlag);
         }
 
         private T GetItemFromQueue()
@@ -157,7 +157,7 @@ namespace Garvavia.Threading
         /// </summary>
         public void Stop()
         {
-            m_QuiteFlag = true;
+            m_QuitFlag = true;
             m_Thread.Join(1000);
             if (m_Thread != null) m_Thread.Abort();
         }
@@ -168,7 +168,7 @@ namespace Garvavia.Threading
         /// </summary>
         public void SleepTillAllMessagesDequeued()
         {
-            while (!m_WaitingForProccessing) ;
+            while (!m_WaitingForProcessing) ;
         }
     }
 }

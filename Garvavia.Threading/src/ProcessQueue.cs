@@ -14,8 +14,8 @@ namespace Garvavia.Threading
         private readonly AutoResetEvent m_ProcessingFlag = new AutoResetEvent(false);
         private readonly Queue<T> m_ItemsToProcess = new Queue<T>();
         private readonly Thread m_Thread;
-        private volatile bool m_QuiteFlag;
-        private volatile bool m_WaitingForProccessing;
+        private volatile bool m_QuitFlag;
+        private volatile bool m_WaitingForProcessing;
 
         public ProcessQueue() : this("Process Queue") { }
 
@@ -29,7 +29,7 @@ namespace Garvavia.Threading
 
         public bool WaitingForMessage
         {
-            get { return m_WaitingForProccessing; }
+            get { return m_WaitingForProcessing; }
         }
 
         public event EventHandler<ErrorThreadingEventArgs<T>> ErrorProcessing;
@@ -70,9 +70,9 @@ namespace Garvavia.Threading
                     if (Count() == 0)
                     {
                         // Wait on this guy
-                        m_WaitingForProccessing = true;
+                        m_WaitingForProcessing = true;
                         m_ProcessingFlag.WaitOne();
-                        m_WaitingForProccessing = false;
+                        m_WaitingForProcessing = false;
                     }
                     if (Count() == 0) continue;
                     item = GetItemFromQueue();
@@ -84,9 +84,9 @@ namespace Garvavia.Threading
                     OnProcessItem(item);
                     OnProcessSuccess(item);
                 }
-                catch (ThreadAbortException e) { m_QuiteFlag = true; }
+                catch (ThreadAbortException e) { m_QuitFlag = true; }
                 catch (Exception exc) { OnErrorProcessing(item, exc); }
-            } while (!m_QuiteFlag);
+            } while (!m_QuitFlag);
         }
 
         private T GetItemFromQueue()
@@ -133,7 +133,7 @@ namespace Garvavia.Threading
         /// </summary>
         public void Stop()
         {
-            m_QuiteFlag = true;
+            m_QuitFlag = true;
             m_ProcessingFlag.Set();
             m_Thread.Join(1000);
             if (m_Thread != null) m_Thread.Abort();
@@ -145,7 +145,7 @@ namespace Garvavia.Threading
         /// </summary>
         public void SleepTillAllMessagesDequeued()
         {
-            while (!m_WaitingForProccessing) ;
+            while (!m_WaitingForProcessing) ;
         }
     }
 }

@@ -227,9 +227,9 @@ namespace SiemensOPCUAComponent.GUIComponents
             }
             startNodeValue++;
 
-            int valueLenght = endNodeValue - startNodeValue;
+            int valueLength = endNodeValue - startNodeValue;
 
-            SelectedNodeId = selected.Substring(startNodeValue, valueLenght);
+            SelectedNodeId = selected.Substring(startNodeValue, valueLength);
         }
 
         private void AcceptButton_Click(object sender, EventArgs e)
