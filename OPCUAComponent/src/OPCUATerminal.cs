@@ -81,12 +81,7 @@ namespace OPCUAComponent
 
         protected override bool ProtocolDisconnect()
         {
-            if (this.m_Session != null)
-            {
-                this.m_Session.Close();
-                this.m_Session.Dispose();
-                this.m_Session = null;
-            }
+            this.CloseSession();
 
             this.StopPolling();
 
