@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using FanucDLLWrap;
 using Garvavia.CNCService.Plugins;
@@ -74,6 +75,25 @@ namespace Garvavia.Tests
                 Assert.Contains("NAME O1234\r\n", received);
                 Assert.Contains("PARTS 302\r\n", received);
                 Assert.DoesNotContain("PROGRAM", received);
+            }
+        }
+
+        [Fact]
+        public void CyclingMachineOnThreeAxesIsNotPausedWhileAnAxisMoves()
+        {
+            // Feed and spindle read 0, so the paused check compares two axis samples ten seconds apart.
+            DeviceConfig config = Machine(18198);
+            config["PausedEnable"] = "True";
+            config["StartPaused"] = "PAUSED";
+            SimulatedMachines.Set("127.0.0.1:18198", "run = 3", "aut = 1", "axis 1 = 0", "axis 2 = 0", "axis 3 = 0");
+            using (var polling = new PluginRun("FanucFocasComponent.dll", config))
+            {
+                Thread.Sleep(5000);
+                // 300 is over the tolerance of three axes (225), not of five (625).
+                SimulatedMachines.Set("127.0.0.1:18198", "run = 3", "aut = 1", "axis 1 = 300", "axis 2 = 0", "axis 3 = 0");
+                string received = polling.WaitFor("CYCLE");
+                Assert.Contains("CYCLE\r\n", received);
+                Assert.DoesNotContain("PAUSED", received);
             }
         }
 

@@ -365,7 +365,18 @@ namespace FanucDLLWrap
             return result;
         }
 
-        public static short cnc_absolute(ushort handle, short axis, short length, ref ODBAXIS position) { return Value(handle, "axis " + axis, out position.data); }
+        /// <summary>An axis with no "axis N" line is not on the machine: the call fails and leaves the buffer as it was.</summary>
+        public static short cnc_absolute(ushort handle, short axis, short length, ref ODBAXIS position)
+        {
+            Dictionary<string, string> m;
+            short result = Machine(handle, out m);
+            if (result != Ok)
+                return result;
+            if (m.Number("axis " + axis) == null)
+                return (short)HandleResult.InvalidAxisNumber;
+            position.data = m.Int("axis " + axis);
+            return Ok;
+        }
 
         public static short cnc_acts(ushort handle, ref ODBACT speed) { return Value(handle, "spindle", out speed.data); }
 

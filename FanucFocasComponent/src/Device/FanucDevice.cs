@@ -128,15 +128,14 @@ namespace FanucFocasComponent.Device
         [HandleProcessCorruptedStateExceptions]
         public List<int> GetAxisPosition()
         {
-            // One buffer is reused for every axis, so each Add copies whatever data the last call
-            // left in it.
+            // One buffer is reused for every axis, so only a successful read is added from it.
             ODBAXIS odbAbsolute = new ODBAXIS();
             Int16 result = 0;
             const short numberOfAxes = 5;
             const short axisStartIndex = 1;
             List<int> m_AxisValues = new List<int>(numberOfAxes);
-            // Axes are numbered 1 to 5, which gives at most five values. The return code is not
-            // checked, so a failed read still adds the buffer's current value.
+            // Axes are numbered 1 to 5, which gives at most five values. A failed read, such as an
+            // axis the machine does not have, ends the list there.
             for (Int16 i = axisStartIndex; i <= numberOfAxes; i++)
             {
                 try
@@ -150,6 +149,8 @@ namespace FanucFocasComponent.Device
                     // the third axis throws.
                     return m_AxisValues;
                 }
+            if (result != 0)
+                return m_AxisValues;
             m_AxisValues.Add(odbAbsolute.data);
             }
             return m_AxisValues;
@@ -335,9 +336,9 @@ namespace FanucFocasComponent.Device
         [HandleProcessCorruptedStateExceptions]
         private Alarm GetCNCAlarmMessage(MachineSeries machineSeries, bool ethernetConnection)
         {
-            // Passed by ref as the requested alarm count. The control overwrites it, and 0
-            // afterwards means no alarm is active.
-            short number = 32767;
+            // Passed by ref as the number of alarms to read: one, as one structure is passed. The
+            // control overwrites it, and 0 afterwards means no alarm is active.
+            short number = 1;
             Alarm readAlarm = null;
             short returnValue;
             try
