@@ -130,8 +130,7 @@ namespace Garvavia.Tests
         [Fact]
         public void MachineStateTextRoundTrips()
         {
-            foreach (MachineState state in System.Enum.GetValues(typeof(MachineState)).Cast<MachineState>()
-                         .Where(s => s != MachineState.HandBroken && s != MachineState.FenceBroken))
+            foreach (MachineState state in System.Enum.GetValues(typeof(MachineState)).Cast<MachineState>())
                 Assert.Equal(state, MachineStateConversion.ToMachineState(MachineStateConversion.ToString(state)));
             Assert.Equal(MachineState.EmergencyStop, MachineStateConversion.ToMachineState("STOP"));
             Assert.Equal(MachineState.Idle, MachineStateConversion.ToMachineState("no such state", MachineState.Idle));

@@ -9,7 +9,7 @@ namespace Garvavia.CNCService.Plugins.State_Machines
     /// <example>
     /// Possible values are: Alarm, NoResponse, Idle, Auto, Handle, Jog, MDI/ManDeviceInterface, Edit, EmergencyStop,
     ///  ErrorResponse, SingleBlock, Cycle, Paused, Init, Manual, Response, TeachPendent, Unavailable, 
-    ///  ProgramOverride, VariableOverride, DigitalIOOverride, FeedHold
+    ///  ProgramOverride, VariableOverride, DigitalIOOverride, FeedHold, HandBroken, FenceBroken
     /// </example>
     public static class MachineStateConversion
     {
@@ -43,6 +43,8 @@ namespace Garvavia.CNCService.Plugins.State_Machines
                 case MachineState.Manual: return "Manual";
                 case MachineState.ErrorResponse: return "Error Response";
                 case MachineState.TeachPendent: return "Teach Pendent";
+                case MachineState.HandBroken: return "Hand Broken";
+                case MachineState.FenceBroken: return "Fence Broken";
                 case MachineState.Unavailable: return "Unavailable";
                 case MachineState.Response: return "Response";
                 case MachineState.Jog: return "Jog";
@@ -175,6 +177,12 @@ namespace Garvavia.CNCService.Plugins.State_Machines
                 case "teach":
                 case "pendent":
                     return MachineState.TeachPendent;
+                case "hand broken":
+                case "handbroken":
+                    return MachineState.HandBroken;
+                case "fence broken":
+                case "fencebroken":
+                    return MachineState.FenceBroken;
                 case "unavailable":
                 case "not available":
                 case "notavailable":
