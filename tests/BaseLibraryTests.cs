@@ -28,6 +28,11 @@ namespace Garvavia.Tests
             Assert.Equal(new List<string> { "Mill 1", "Lathe 2" }, reloaded.Sections);
             Assert.Equal("a=b", reloaded["Mill 1"]["Address"]);
             Assert.Equal("Fanuc", reloaded["Lathe 2"]["Protocol"]);
+
+            // Clear keeps a default section to read and write.
+            reloaded.Clear();
+            Assert.Empty(reloaded.Sections);
+            Assert.Equal("0", reloaded.Get("GarvaviaPort", "0"));
         }
 
         [Fact]

@@ -240,9 +240,9 @@ namespace Garvavia.Configuration
 
         public void Clear()
         {
-            // This also removes the default section, so Get and Set throw KeyNotFoundException
-            // until a section keyed by the empty string is added again.
+            // The default section is added back empty, so Get and Set still work.
             m_Sections.Clear();
+            m_Sections.Add(string.Empty, new Dictionary<string, string>());
             return;
         }
 
